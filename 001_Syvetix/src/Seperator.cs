@@ -1,0 +1,91 @@
+namespace Syvetix
+{
+	using System.Drawing;
+	using System.Drawing.Drawing2D;
+	using System.Windows.Forms;
+	using System.ComponentModel;
+
+	/// <summary>
+	/// A one-pixel label that repaints the holder's gradient behind itself and draws a short
+	/// vertical line.
+	/// </summary>
+	public class Seperator : Label
+	{
+		private System.ComponentModel.Container components;
+
+		public Seperator()
+        {
+            InitializeComponent();
+		}
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.BorderStyle = BorderStyle.None;
+			this.TextAlign = ContentAlignment.MiddleCenter;
+			this.BackColor = Color.Transparent;
+		}
+		#endregion
+		
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		protected override void OnPaintBackground(PaintEventArgs pevent)
+		{
+			base.OnPaintBackground(pevent);
+
+			Graphics g = pevent.Graphics;
+			
+			ThreeColorGradient tmp;
+			if(Parent is SpecialButtonHolder)
+				tmp = ((SpecialButtonHolder)Parent).BackGradient;
+			else
+				tmp = new ThreeColorGradient(Parent.BackColor,Parent.BackColor);
+
+			RectangleF top,bottom;
+
+			LinearGradientBrush b;
+
+            // top part of seperator bkg
+			if(tmp.TopFade > 0)
+			{
+				top = new RectangleF(new PointF(Location.X,Location.Y),new SizeF(Width,Height*tmp.TopFade));		
+				b = new LinearGradientBrush(top,tmp.Top,tmp.Middle,LinearGradientMode.Vertical);
+				g.FillRectangle(b,top);
+				b.Dispose();
+			}
+
+            // bottom part of seperator bkg
+			if(tmp.BottomFade > 0)
+			{
+				bottom = new RectangleF(new PointF(Location.X,Location.Y+Height-(Height*tmp.BottomFade)),new SizeF(Width,Height*tmp.BottomFade));
+				b = new LinearGradientBrush(bottom,tmp.Middle,tmp.Bottom,LinearGradientMode.Vertical);
+				g.FillRectangle(b,bottom);
+				b.Dispose();
+			}
+
+			//some math for location
+			int x = (int)(Width*.5m);
+			int y = (int)(Height*.1m);
+			// the .8m here is how many pixels it runs... 1.0 would be the whole height... +/-
+			int iy = (int)(y*10*.8m);
+
+			// Uses the same Bottom colour as the holder's top-edge line.
+			g.DrawLine(new Pen(tmp.Bottom),new Point(x,y),new Point(x,y+iy));
+		}
+
+	}
+}

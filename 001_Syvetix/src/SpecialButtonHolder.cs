@@ -289,9 +289,11 @@ namespace Syvetix
         public HorizontalSpecialButtonHolder()
         {
             InitializeComponent();
-            // Elapsed fires on a thread-pool thread. The handler holds a lock, stops the timer on
-            // entry and restarts it after each step, so steps run one at a time.
+            // Elapsed is marshalled to the thread that owns the strip, so each step moves the
+            // buttons where they were created. The handler holds a lock, stops the timer on entry
+            // and restarts it after each step, so steps run one at a time.
             timer = new System.Timers.Timer(speed);
+            timer.SynchronizingObject = this;
             timer.AutoReset = true;
             timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
         }

@@ -33,11 +33,11 @@ namespace Syvetix.DorteLio
 							break;
 
 						case "EIN":
-							val.Insert(2, "-");
+							val = val.Insert(2, "-");
 							break;
 
 						case "SSN":
-							val.Insert(3, "-").Insert(7, "-");
+							val = val.Insert(3, "-").Insert(6, "-");
 							break;
 					}
 				}

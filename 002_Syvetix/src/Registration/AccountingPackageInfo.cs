@@ -1,0 +1,9 @@
+using System;
+
+namespace Syvetix.Registration
+{
+	[Serializable]
+	public class AccountingPackageInfo
+	{
+	}
+}

@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using Syvetix.DorteLio.Properties;
 using System.Data.SqlClient;
 using Syvetix.Data;
-using Syvetix.Service.Abstraction.Connection;
 
 namespace Syvetix.DorteLio
 {

@@ -130,8 +130,10 @@ namespace SqlServerStandIn
 				int n = Math.Min(max, data.Length - offset);
 				bool last = offset + n == data.Length;
 				byte[] header = { 0x04, (byte)(last ? 1 : 0), (byte)((n + 8) >> 8), (byte)(n + 8), 0, 0, packet++, 0 };
-				stream.Write(header, 0, 8);
-				stream.Write(data, offset, n);
+				byte[] buffer = new byte[n + 8];
+				header.CopyTo(buffer, 0);
+				Array.Copy(data, offset, buffer, 8, n);
+				stream.Write(buffer, 0, buffer.Length);
 				offset += n;
 			} while (offset < data.Length);
 			stream.Flush();

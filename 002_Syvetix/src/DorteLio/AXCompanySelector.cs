@@ -186,7 +186,9 @@ namespace Syvetix.DorteLio
             flp_partitions.Dock = DockStyle.Fill;
             flp_partitions.FlowDirection = FlowDirection.TopDown;
             flp_partitions.SetFlowBreak(this, true);
-            // Keeps the panel as tall as its group box whenever it resizes or gains a button.
+            // Keeps the panel as tall as its group box whenever it gains a button. It is not run on
+            // Resize: the panel is docked, so each size set here is docked back and would resize
+            // it again without end.
             MethodInvoker resizeGroupBox = delegate()
             {
                 int controlCount = flp_partitions.Controls.Count;
@@ -198,7 +200,6 @@ namespace Syvetix.DorteLio
                 }
             };
 
-            flp_partitions.Resize += (s, e) => { resizeGroupBox(); };
             flp_partitions.ControlAdded += (s, e) => { resizeGroupBox(); };
             gb_partitions.Controls.Add(flp_partitions);
 

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
@@ -41,12 +40,7 @@ namespace Syvetix.DorteLio
 		{
 			using( FileStream fileStream = new FileStream( path, FileMode.Open, FileAccess.Read ) )
 			{
-				byte[] sizeBytes = new byte[ 4 ];
-				if( fileStream.Read( sizeBytes, 0, 4 ) != 4 )
-				{
-					throw new InvalidDataException( "The file is too short to hold its size header." );
-				}
-				srcsize = BitConverter.ToInt32( sizeBytes, 0 );
+				srcsize = new BinaryReader( fileStream ).ReadInt32();
 				using( GZipStream gzipStream = new GZipStream( fileStream, CompressionMode.Decompress ) )
 				{
 					using( MemoryStream memoryStream = new MemoryStream() )

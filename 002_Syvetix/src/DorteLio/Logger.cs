@@ -11,7 +11,7 @@ namespace Syvetix.DorteLio
 	{
 		private static object lockObject = new object();
 
-		public static string LogFile
+		private static string LogFile
 		{
 			get
 			{

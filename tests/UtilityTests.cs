@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.IO.Compression;
@@ -117,6 +118,18 @@ namespace Syvetix.Tests
 				File.WriteAllText(first, "x");
 				Assert.Equal(first, FileUtils.GetNextFileName(dir.Path + @"\", "out", "csv"));
 				Assert.False(File.Exists(first));
+
+				// A file that cannot be deleted is skipped.
+				File.WriteAllText(dir.File("out0.csv"), "locked");
+				Process.Start("chattr", "+i " + dir.File("out0.csv")).WaitForExit();
+				try
+				{
+					Assert.Equal(dir.Path + @"\out1.csv", FileUtils.GetNextFileName(dir.Path, "out", "csv"));
+				}
+				finally
+				{
+					Process.Start("chattr", "-i " + dir.File("out0.csv")).WaitForExit();
+				}
 			}
 		}
 

@@ -83,7 +83,7 @@ namespace Syvetix.Tests
 
 		private static void Click(RadioButton rb)
 		{
-			typeof(RadioButton).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rb, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+			ButtonStripTests.Call(rb, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
 		}
 
 		[Fact]

@@ -246,7 +246,7 @@ namespace SqlServerStandIn
 		/// </summary>
 		private byte[] Select(string sql, Dictionary<string, string> parameters, byte doneToken)
 		{
-			Match m = Regex.Match(sql, @"^\s*SELECT\s+(.+?)\s+FROM\s+(\w+)(?:\s+WHERE\s+(\w+)\s*=\s*(@\w+|N?'(?:[^']|'')*'|[-\d.]+))?\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+			Match m = Regex.Match(sql, @"^\s*SELECT\s+(.+?)\s+FROM\s+(\w+)(?:\s+WHERE\s+(\w+)\s*=\s*(@\w+|N?'((?:[^']|'')*)'|[-\d.]+))?\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 			if (!m.Success)
 			{
 				return Error("The stand-in only answers SELECT cols FROM table [WHERE col = value]: " + sql, doneToken);
@@ -273,7 +273,7 @@ namespace SqlServerStandIn
 				}
 				else
 				{
-					filterValue = v.Contains("'") ? v.Substring(v.IndexOf('\'') + 1, v.Length - v.IndexOf('\'') - 2).Replace("''", "'") : v;
+					filterValue = m.Groups[5].Success ? m.Groups[5].Value.Replace("''", "'") : v;
 				}
 			}
 			List<string> names = new List<string>();

@@ -377,7 +377,7 @@ namespace SqlServerStandIn
 		private byte[] Take(int count) { byte[] b = new byte[count]; Array.Copy(data, pos, b, 0, count); pos += count; return b; }
 
 		/// <summary>
-		/// Reads a character or integer TYPE_INFO and its value, and gives the value as text (null
+		/// Reads a character TYPE_INFO and its value, and gives the value as text (null
 		/// for NULL).
 		/// </summary>
 		public string Value(byte version)
@@ -394,22 +394,8 @@ namespace SqlServerStandIn
 					byte[] b = Take(len);
 					return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(b) : Encoding.Default.GetString(b);
 				}
-				case 0x26:
-				{
-					Byte();
-					int len = Byte();
-					return len == 0 ? null : Integer(Take(len));
-				}
 				default: throw new NotSupportedException("Parameter type 0x" + type.ToString("X2") + " is not supported.");
 			}
-		}
-
-		private static string Integer(byte[] b)
-		{
-			long v = 0;
-			for (int i = b.Length - 1; i >= 0; i--) v = v << 8 | b[i];
-			if (b.Length < 8 && (b[b.Length - 1] & 0x80) != 0 && b.Length > 1) v -= 1L << (8 * b.Length);
-			return v.ToString();
 		}
 	}
 }

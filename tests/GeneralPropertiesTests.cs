@@ -223,6 +223,16 @@ namespace Syvetix.Tests
 			Assert.Equal(@"C:\GP", packages[0].Path);
 			Assert.Equal(10m, packages[0].Version);
 			Assert.Equal("DYNAMICS", packages[0].DB);
+
+			using (TempDir core = new TempDir())
+			{
+				// The check reads Standalone.exe and the result StandAlone.exe: one file on Windows, two here.
+				Directory.CreateDirectory(core.File("MagNET"));
+				File.WriteAllText(core.File("MagNET/Standalone.exe"), "");
+				File.WriteAllText(core.File("MagNET/StandAlone.exe"), "");
+				GeneralProperties.GSCCorePath = core.Path;
+				Assert.Equal(core.Path + @"\MagNET\StandAlone.exe", GeneralProperties.MagNETPathAndFile);
+			}
 		}
 
 		[Fact]

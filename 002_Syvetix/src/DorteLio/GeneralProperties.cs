@@ -1348,7 +1348,7 @@ namespace Syvetix.DorteLio
 					}
 					else if( File.Exists( GeneralProperties.GSCCorePath + "\\MagNET\\Standalone.exe" ) )
 					{
-						text = GeneralProperties.GSCCorePath + "\\MagNET";
+						text = GeneralProperties.GSCCorePath + "\\MagNET\\";
 					}
 					return text;
 				}

@@ -153,6 +153,27 @@ namespace Syvetix.Tests
 			Assert.Same(b[2], holder.FocusButton);
 			Assert.False(b[3].Enabled);
 		}
+
+		private static void AssertNear(Color expected, Color actual)
+		{
+			Assert.True(Math.Abs(expected.R - actual.R) < 16 && Math.Abs(expected.G - actual.G) < 16 && Math.Abs(expected.B - actual.B) < 16, "Expected about " + expected + ", got " + actual);
+		}
+
+		[Fact]
+		public void BackgroundGradientFillsTheStripWhereverItIsPlaced()
+		{
+			holder.Location = new Point(20, 40);
+			Bitmap bmp = new Bitmap(holder.Width, holder.Height);
+			PaintEventArgs e = new PaintEventArgs(Graphics.FromImage(bmp), new Rectangle(Point.Empty, holder.Size));
+			Call(holder, "OnPaintBackground", e);
+			AssertNear(ColorTranslator.FromHtml("#E7EFFF"), bmp.GetPixel(5, 1));
+			AssertNear(ColorTranslator.FromHtml("#84AAE7"), bmp.GetPixel(5, holder.Height - 1));
+
+			// A two-colour gradient has no bottom band.
+			holder.BackGradient = new ThreeColorGradient(Color.White, Color.Navy);
+			Call(holder, "OnPaintBackground", e);
+			AssertNear(Color.White, bmp.GetPixel(5, 1));
+		}
 	}
 
 	public class FadeControlTests : IDisposable
@@ -194,6 +215,19 @@ namespace Syvetix.Tests
 			ButtonStripTests.Call(first, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0));
 			Assert.True(first.IsSelected);
 			Assert.False(second.IsSelected);
+		}
+
+		[Fact]
+		public void PanelSelectedBeforeItHasAContainerJoinsItsSelection()
+		{
+			first.IsSelected = true;
+			// Designer code sets properties before it adds the panel to its container.
+			GPFadeControl designed = new GPFadeControl();
+			designed.IsSelected = true;
+			form.Controls.Add(designed);
+			Assert.False(first.IsSelected);
+			second.IsSelected = true;
+			Assert.False(designed.IsSelected);
 		}
 
 		[Fact]

@@ -62,7 +62,7 @@ namespace Syvetix
             // top part of seperator bkg
 			if(tmp.TopFade > 0)
 			{
-				top = new RectangleF(new PointF(Location.X,Location.Y),new SizeF(Width,Height*tmp.TopFade));		
+				top = new RectangleF(new PointF(0,0),new SizeF(Width,Height*tmp.TopFade));		
 				b = new LinearGradientBrush(top,tmp.Top,tmp.Middle,LinearGradientMode.Vertical);
 				g.FillRectangle(b,top);
 				b.Dispose();
@@ -71,7 +71,7 @@ namespace Syvetix
             // bottom part of seperator bkg
 			if(tmp.BottomFade > 0)
 			{
-				bottom = new RectangleF(new PointF(Location.X,Location.Y+Height-(Height*tmp.BottomFade)),new SizeF(Width,Height*tmp.BottomFade));
+				bottom = new RectangleF(new PointF(0,Height-(Height*tmp.BottomFade)),new SizeF(Width,Height*tmp.BottomFade));
 				b = new LinearGradientBrush(bottom,tmp.Middle,tmp.Bottom,LinearGradientMode.Vertical);
 				g.FillRectangle(b,bottom);
 				b.Dispose();
@@ -84,7 +84,8 @@ namespace Syvetix
 			int iy = (int)(y*10*.8m);
 
 			// Uses the same Bottom colour as the holder's top-edge line.
-			g.DrawLine(new Pen(tmp.Bottom),new Point(x,y),new Point(x,y+iy));
+			using(Pen pen = new Pen(tmp.Bottom))
+				g.DrawLine(pen,new Point(x,y),new Point(x,y+iy));
 		}
 
 	}

@@ -324,12 +324,15 @@ namespace Syvetix
 			}
 
 
-			g.DrawLine(new Pen(top_tmp,1),new Point(0,0),new Point(Width,0));
-			g.DrawLine(new Pen(top_tmp,1),new Point(0,0),new Point(0,Height));
+			using(Pen toppen = new Pen(top_tmp,1), bottompen = new Pen(bottom_tmp,1))
+			{
+				g.DrawLine(toppen,new Point(0,0),new Point(Width,0));
+				g.DrawLine(toppen,new Point(0,0),new Point(0,Height));
 
-			// Width-1 and Height-1 keep the right and bottom lines inside the control.
-			g.DrawLine(new Pen(bottom_tmp,1),new Point(0,Height-1),new Point(Width-1,Height-1));
-			g.DrawLine(new Pen(bottom_tmp,1),new Point(Width-1,0),new Point(Width-1,Height-1));
+				// Width-1 and Height-1 keep the right and bottom lines inside the control.
+				g.DrawLine(bottompen,new Point(0,Height-1),new Point(Width-1,Height-1));
+				g.DrawLine(bottompen,new Point(Width-1,0),new Point(Width-1,Height-1));
+			}
 		}
 
 	}

@@ -306,6 +306,7 @@ namespace Syvetix
                 {
                     components.Dispose();
                 }
+                timer.Dispose();
             }
             base.Dispose( disposing );
         }
@@ -581,16 +582,25 @@ namespace Syvetix
 
             LinearGradientBrush b;
 
-            top = new RectangleF(Location.X,Location.Y,Width,Height*BackGradient.TopFade);
-            bottom = new RectangleF(Location.X,Location.Y+Height-(Height*BackGradient.BottomFade),Width,Height*BackGradient.BottomFade);
+            top = new RectangleF(0,0,Width,Height*BackGradient.TopFade);
+            bottom = new RectangleF(0,Height-(Height*BackGradient.BottomFade),Width,Height*BackGradient.BottomFade);
 
-            b = new LinearGradientBrush(top,BackGradient.Top,BackGradient.Middle,LinearGradientMode.Vertical);
-            g.FillRectangle(b,top);
-            b.Dispose();
-            b = new LinearGradientBrush(bottom,BackGradient.Middle,BackGradient.Bottom,LinearGradientMode.Vertical);
-            g.FillRectangle(b,bottom);
-            b.Dispose();
-            g.DrawLine(new Pen(BackGradient.Bottom,1),new Point(0,0),new Point(Width,0));
+            // Zero-height bands are skipped, because a LinearGradientBrush cannot be built on an
+            // empty rectangle.
+            if(BackGradient.TopFade > 0)
+            {
+                b = new LinearGradientBrush(top,BackGradient.Top,BackGradient.Middle,LinearGradientMode.Vertical);
+                g.FillRectangle(b,top);
+                b.Dispose();
+            }
+            if(BackGradient.BottomFade > 0)
+            {
+                b = new LinearGradientBrush(bottom,BackGradient.Middle,BackGradient.Bottom,LinearGradientMode.Vertical);
+                g.FillRectangle(b,bottom);
+                b.Dispose();
+            }
+            using(Pen pen = new Pen(BackGradient.Bottom,1))
+                g.DrawLine(pen,new Point(0,0),new Point(Width,0));
         }
 
         /// <summary>

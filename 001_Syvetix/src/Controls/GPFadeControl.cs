@@ -138,6 +138,12 @@ namespace Syvetix.Controls
 				{
 					components.Dispose();
 				}
+				// The shared map must not keep a closed form's container and panel alive.
+				foreach(DictionaryEntry entry in new Hashtable(curSelected))
+				{
+					if(entry.Value == this)
+						curSelected.Remove(entry.Key);
+				}
 			}
 			base.Dispose( disposing );
 		}
@@ -396,8 +402,9 @@ namespace Syvetix.Controls
 				}
 
 				// Runs even when the value did not change, so selecting an already selected panel
-				// still re-registers it and clears any other panel in the container.
-				if(isselected)
+				// still re-registers it and clears any other panel in the container. A panel with
+				// no container yet, as in designer code, registers when it is added to one.
+				if(isselected && Parent != null)
 				{
 					// Only the previously selected panel is cleared. Unselect writes the field
 					// directly, so that panel raises no SelectionChanged.
@@ -408,6 +415,13 @@ namespace Syvetix.Controls
 					curSelected[Parent] = this;
 				}		
 			}
+		}
+
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			if(isselected)
+				IsSelected = true;
 		}
 
 		/// <summary>
@@ -505,7 +519,8 @@ namespace Syvetix.Controls
 					// This redraws the black outline from PaintBackgroundGradient in the
 					// top-border colour, so only the normal state shows that colour.
 					if(allowBorder)
-						pevent.Graphics.DrawRectangle(new System.Drawing.Pen(topborder), 0, 0, Width-1, Height-1);				
+						using(Pen pen = new System.Drawing.Pen(topborder))
+							pevent.Graphics.DrawRectangle(pen, 0, 0, Width-1, Height-1);				
 				}
 			}
 		}
@@ -565,12 +580,12 @@ namespace Syvetix.Controls
 			{
 				// An even size is rounded up to the next odd one before splitting. With Height 32
 				// and a TopFade of 0.5, the top band is 0 to 16.5 and the bottom band 16.5 to 33.
-				// The bottom band reuses the top band's size, so the two only meet the far edge
-				// when TopFade is 0.5.
+				// The bottom band takes the rest of that size, so the two meet the far edge for
+				// any TopFade.
 				int top = this.Height%2==0 ? Height+1 : Height;
 				float topHeight = top*tcg.TopFade;
 				topRect = new RectangleF(0, 0, Width, topHeight);
-				botRect = new RectangleF(0, topHeight, this.Width, topHeight);
+				botRect = new RectangleF(0, topHeight, this.Width, top-topHeight);
 
 			}
 			else if(gradientMode == LinearGradientMode.Horizontal)
@@ -578,7 +593,7 @@ namespace Syvetix.Controls
 				int top = this.Width%2==0 ? Width+1 : Width;
 				float topWidth = top*tcg.TopFade;
 				topRect = new RectangleF(0, 0, topWidth, Height);
-				botRect = new RectangleF(topWidth, 0, topWidth, Height);
+				botRect = new RectangleF(topWidth, 0, top-topWidth, Height);
 			}
 			else
 			{
@@ -640,7 +655,8 @@ namespace Syvetix.Controls
 
 			if(!allowBorder)
 				return;
-			g.DrawRectangle(new System.Drawing.Pen(Color.Black), 0, 0, Width-1, Height-1);				
+			using(Pen pen = new System.Drawing.Pen(Color.Black))
+				g.DrawRectangle(pen, 0, 0, Width-1, Height-1);				
 			
 		}
 

@@ -69,7 +69,11 @@ namespace Syvetix.Tests
 		/// <summary>Opens the dialog and waits until its partitions are listed.</summary>
 		private AXCompanySelector Open()
 		{
-			AXCompanySelector selector = new AXCompanySelector(sql.ConnectionString);
+			return Open(new AXCompanySelector(sql.ConnectionString));
+		}
+
+		private static AXCompanySelector Open(AXCompanySelector selector)
+		{
 			selector.Show();
 			DateTime until = DateTime.Now.AddSeconds(30);
 			while (Field<Label>(selector, "lbl_loading").Visible && DateTime.Now < until)
@@ -81,9 +85,10 @@ namespace Syvetix.Tests
 			return selector;
 		}
 
+		/// <summary>A mouse click, or the space bar, on the button.</summary>
 		private static void Click(RadioButton rb)
 		{
-			ButtonStripTests.Call(rb, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+			ButtonStripTests.Call(rb, "OnClick", EventArgs.Empty);
 		}
 
 		[Fact]
@@ -149,6 +154,23 @@ namespace Syvetix.Tests
 			}
 			finally
 			{
+				selector.Close();
+			}
+		}
+
+		[Fact]
+		public void ADatabaseThatCannotBeReadShowsItsError()
+		{
+			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+			closed.Start();
+			int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+			closed.Stop();
+			foreach (AXCompanySelector selector in new[] { new AXCompanySelector(), new AXCompanySelector("Server=127.0.0.1," + port + ";User Id=sa;Password=x;Encrypt=false;Connect Timeout=5") })
+			{
+				Open(selector);
+				Label error = Field<Label>(selector, "lbl_error");
+				Assert.True(error.Visible);
+				Assert.NotEqual("Please select a valid company.  ", error.Text);
 				selector.Close();
 			}
 		}

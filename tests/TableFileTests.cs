@@ -101,7 +101,7 @@ namespace Syvetix.Tests
 			using (TableFileReader r = TableFileReader.GetTableFileReader(Path.Combine(Data, "table.xlsx")))
 			{
 				Assert.IsType<TableFileXLReader>(r);
-				Assert.Equal(new object[] { "Name", "ID", "Wages", "Rate", "Hired" }, r.Headers.ToArray());
+				Assert.Equal(new object[] { "Name", "ID", "Wages", "Rate", "Hired", null, null }, r.Headers.ToArray());
 				Assert.Equal(7, r.Length);
 				Hashtable row = r.ReadLine();
 				Assert.Equal(4, r.Position);
@@ -137,6 +137,25 @@ namespace Syvetix.Tests
 				Assert.Equal("12-3456789", r.ReadLine()["EIN"]);
 				Assert.Null(r.ReadLine());
 				Assert.Null(r.GetNextSheet());
+			}
+		}
+
+		[Fact]
+		public void BothReadersKeepEachHeaderOnItsColumn()
+		{
+			// Headers Name, a blank, ID and Name again.
+			string gaps = Path.Combine(Data, "gaps.xlsx");
+			using (TableFileReader r = TableFileReader.GetTableFileReader(gaps))
+			{
+				Hashtable row = r.ReadLine();
+				Assert.Equal("101", row["ID"]);
+				Assert.Equal("Lee", row["Name"]);
+			}
+			using (TableFileReader2 r = TableFileReader2.GetTableFileReader(gaps))
+			{
+				Dictionary<string, string> row = r.ReadLine();
+				Assert.Equal("101", row["ID"]);
+				Assert.Equal("Lee", row["Name"]);
 			}
 		}
 

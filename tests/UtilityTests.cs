@@ -71,6 +71,12 @@ namespace Syvetix.Tests
 			Assert.Equal("1234", ai.ZipExtension);
 			Assert.Null(MathUtils.ParseAddress("1 Main St,Springfield").City);
 
+			ai = MathUtils.ParseAddress("1 Main St, Suite 2, Springfield, OH 44101");
+			Assert.Equal("Suite 2", ai.Street2);
+			Assert.Equal("Springfield", ai.City);
+			Assert.Equal("OH", ai.State);
+			Assert.Equal("44101", ai.Zip);
+
 			string zip, ext;
 			MathUtils.ParseZip("12345-6789", out zip, out ext);
 			Assert.Equal("12345", zip);
@@ -161,23 +167,29 @@ namespace Syvetix.Tests
 		}
 
 		[Fact]
-		public void IsAssemblyLoadedFallsBackToConcheckDat()
+		public void IsAssemblyLoadedFallsBackToGacutilListingInConcheckDat()
 		{
 			string cwd = Directory.GetCurrentDirectory();
+			// A gacutil beside the library that lists one assembly only.
+			string gacutil = Path.Combine(Path.GetDirectoryName(typeof(FileUtils).Assembly.Location), "gacutil");
 			using (TempDir dir = new TempDir())
 			{
 				try
 				{
 					Directory.SetCurrentDirectory(dir.Path);
+					File.WriteAllText("concheck.dat", "Number of items = 1\n");
 					Assert.False(FileUtils.IsAssemblyLoaded("Some.Assembly"));
-					File.WriteAllText("concheck.dat", "The Global Assembly Cache contains:\nSome.Assembly\nNumber of items = 1\n");
-					Assert.True(FileUtils.IsAssemblyLoaded("Some.Assembly"));
-					File.WriteAllText("concheck.dat", "Number of items = 0\n");
-					Assert.False(FileUtils.IsAssemblyLoaded("Some.Assembly"));
+
+					File.WriteAllText(gacutil, "#!/bin/sh\n[ \"$2\" = \"Some.Assembly, Version=1.0.0.0\" ] && echo 'Some.Assembly\nNumber of items = 1' || echo 'Number of items = 0'\n");
+					Process.Start("chmod", "+x " + gacutil).WaitForExit();
+					Assert.True(FileUtils.IsAssemblyLoaded("Some.Assembly, Version=1.0.0.0"));
+					Assert.False(FileUtils.IsAssemblyLoaded("Other.Assembly"));
+					Assert.Equal("Number of items = 0\n", File.ReadAllText("concheck.dat"));
 					Assert.False(FileUtils.IsAssemblyLoaded(" "));
 				}
 				finally
 				{
+					File.Delete(gacutil);
 					Directory.SetCurrentDirectory(cwd);
 				}
 			}
@@ -363,6 +375,9 @@ namespace Syvetix.Tests
 			{
 				Assert.Equal("PTO; v2.5; db:PTODB; path: C:\\PTO", new InstallPackage("PTO", "C:\\PTO", "2.5", "PTODB").LongString);
 				Assert.Equal("PTO; v0; db:; path: ", new InstallPackage("PTO", "", "abc", "").LongString);
+				// A version is written with a dot on any machine.
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+				Assert.Equal(2.5m, new InstallPackage("PTO", "C:\\PTO", "2.5", "PTODB").Version);
 			}
 			finally
 			{

@@ -135,8 +135,8 @@ namespace Syvetix.CollectionsEx
 
 		public decimal AddDecimal(string key1, string key2, decimal add)
 		{
-			// A stored null makes Contains false, and Add then throws because key2 already exists.
-			if (!this.Contains(key1, key2)) this.Add(key1, key2, decimal.Zero);
+			// A stored null makes Contains false, so the zero is set over it rather than added.
+			if (!this.Contains(key1, key2)) this.SetValue(key1, key2, decimal.Zero);
 
 			decimal cur = (decimal) this.GetInnerHash(key1)[key2];
 			// The stored value must be a decimal or the cast above throws. Example: 2.5 stored

@@ -85,7 +85,8 @@ namespace Syvetix.DorteLio
 
         /// <summary>
         /// BackgroundWorker raises this on the thread that started it, so controls are touched
-        /// here. DoWork only fills the two dictionaries, which are read after it ends.
+        /// here. DoWork only fills the two dictionaries, which are read after it ends. When the
+        /// database could not be read, as with no connection string, the error is shown instead.
         /// </summary>
         void _worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -95,6 +96,13 @@ namespace Syvetix.DorteLio
             pbox_loading.Visible = false;
             cb_companies.Visible = true;
 
+            if (e.Error != null)
+            {
+                lbl_error.Text = e.Error.Message;
+                lbl_error.Visible = true;
+                return;
+            }
+
             flp_partitions.Width = 0;
             foreach (string partitionRecId in partitions.Keys)
             {
@@ -103,7 +111,8 @@ namespace Syvetix.DorteLio
                 t.Height += 5;
                 t.Width += 25;
                 flp_partitions.Controls.Add(t);
-                t.MouseClick += new MouseEventHandler(rb_MouseClick);
+                // Click is raised for the keyboard as well as the mouse.
+                t.Click += new EventHandler(rb_MouseClick);
             }
 
             //Load any previous selection that has been saved and select previous parition and company.  
@@ -138,9 +147,9 @@ namespace Syvetix.DorteLio
                 savedCompany.CompanyID = Crypto.CryptIt(savedCompany.CompanyID);
                 foreach (RadioButton rb in flp_partitions.Controls)
                 {
-                    // This is a substring test on "Name (RecID)", so the saved RecID may also
-                    // match inside a name. The first matching button is checked.
-                    if (rb.Text.Contains(savedCompany.Partition))
+                    // The button text is "Name (RecID)", so only the button of the saved RecID
+                    // ends with it.
+                    if (rb.Text.EndsWith(" (" + savedCompany.Partition + ")"))
                     {
                         rb.Checked = true;
 
@@ -272,11 +281,13 @@ namespace Syvetix.DorteLio
         }
 
 
-        private void rb_MouseClick(object sender, MouseEventArgs e)
+        private void rb_MouseClick(object sender, EventArgs e)
         {
-            // The button text is "Name (RecID)". For "Sales (42)", splitting on '(' gives "42)"
-            // and cutting at the last ')' gives "42", the key into partitionsToCompanyHash.
-            string partition = (sender as RadioButton).Text.Split('(')[1];
+            // The button text is "Name (RecID)". For "Sales (42)", taking what follows the last '('
+            // gives "42)" and cutting at the last ')' gives "42", the key into
+            // partitionsToCompanyHash. A '(' in the name is passed over.
+            string text = (sender as RadioButton).Text;
+            string partition = text.Substring(text.LastIndexOf('(') + 1);
             partition = partition.Remove(partition.LastIndexOf(')'));
             if (partitionsToCompanyHash[partition].Count != 0)
             {

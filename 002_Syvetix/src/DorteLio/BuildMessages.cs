@@ -255,8 +255,10 @@ li { margin-left: -25px; }
 				string line = null;
 				string[] sa = null;
 				// Holds the fields already reported as missing or too long for the current company
-				// or submitter. It is cleared whenever a new company or submitter context starts.
+				// or submitter. It is cleared whenever a new company or submitter context starts,
+				// not on a further record of the same one.
 				Hashtable htFlds = new Hashtable();
+				string fldsKey = null;
 
 				while ((line = sr.ReadLine()) != null)
 				{
@@ -304,12 +306,14 @@ li { margin-left: -25px; }
 					else if (company != null)
 					{
 						key = company;
-						htFlds.Clear();
+						if (key != fldsKey) htFlds.Clear();
+						fldsKey = key;
 					}
 					else if (submitter != null)
 					{
 						key = submitter;
-						htFlds.Clear();
+						if (key != fldsKey) htFlds.Clear();
+						fldsKey = key;
 					}
 
 					line = sr.ReadLine();

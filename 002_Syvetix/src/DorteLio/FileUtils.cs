@@ -2,6 +2,7 @@ namespace Syvetix.DorteLio
 {
 	using System;
 	using System.Data;
+	using System.Diagnostics;
 	using System.Xml;
 	using System.Windows.Forms;
 	using System.Runtime.InteropServices;
@@ -46,12 +47,17 @@ namespace Syvetix.DorteLio
 		public static string GetShortFilenameFromLongFilename(string longfilename)
 		{
 			int cchBuffer=250;
-			// Fixed 250-byte ANSI buffer; a short path longer than this is not returned, since the
-			// API reports the size it needs instead.
+			// A 250-byte ANSI buffer first; for a longer short path the API reports the size it
+			// needs instead, and is asked again with a buffer of that size.
 			byte[] sbuffer = new byte[250];
 			int sz = GetShortPathName(longfilename, sbuffer, cchBuffer);
+			if(sz > cchBuffer)
+			{
+				sbuffer = new byte[sz];
+				sz = GetShortPathName(longfilename, sbuffer, sz);
+			}
 			// The returned count excludes the terminator, so the substring drops the trailing zero
-			// bytes. This assumes the count never exceeds the buffer length.
+			// bytes.
 			return System.Text.Encoding.ASCII.GetString(sbuffer).Substring(0, sz);
 		}
 
@@ -217,15 +223,23 @@ namespace Syvetix.DorteLio
 			{
 				Logger.WriteToLog(odExc, "Error checking for " + assemblyName + "'s registration the api way; trying with file.");
 
-				// The command line is only built and logged, never executed. The read below
-				// therefore depends on whatever concheck.dat already exists in the current
-				// directory.
+				// The listing of the gacutil beside this assembly is written to concheck.dat in the
+				// current directory and read below; the name goes to it as one quoted argument.
 				string runarguments = "\"" + Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\gacutil" + "\" /l " + assemblyName + " > concheck.dat";
 
 				Logger.WriteToLog("Running:  " + runarguments);
 
 				try
 				{
+					ProcessStartInfo psi = new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "gacutil"), "/l \"" + assemblyName + "\"");
+					psi.UseShellExecute = false;
+					psi.RedirectStandardOutput = true;
+					using (Process gacutil = Process.Start(psi))
+					{
+						File.WriteAllText("concheck.dat", gacutil.StandardOutput.ReadToEnd());
+						gacutil.WaitForExit();
+					}
+
                     TextReader tr = new StreamReader("concheck.dat");
 
 					// Matches only exactly one listing; zero or several matching assemblies both
@@ -266,8 +280,9 @@ namespace Syvetix.DorteLio
                 // unconditional.
                 prog = new ProgressBar();
             }
-                //create an XMLTextReader to read any file
-            using (FileStream originalFile = new FileStream(originalXml, FileMode.Open, FileAccess.Read))
+                //create an XMLTextReader to read any file; it reads a copy in memory, so the pretty
+                //file can take the original's place
+            using (MemoryStream originalFile = new MemoryStream(File.ReadAllBytes(originalXml)))
             {
                 using (XmlTextReader originalReader = new XmlTextReader(originalFile))
                 {

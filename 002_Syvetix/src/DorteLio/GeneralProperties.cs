@@ -310,7 +310,8 @@ namespace Syvetix.DorteLio
 
 		/// <summary>
 		/// Builds the command line as "product mode server catalog" followed by every non-null
-		/// extra argument, starts the updater, then always asks Transmit to update the updater.
+		/// extra argument, the server, catalog and extra arguments each in quotes so that a space
+		/// in one does not split it, starts the updater, then always asks Transmit to update the updater.
 		/// </summary>
 		public static void RunUpdater( string product, SilentModes mode, string servername, string catalogname, string[] extraArgs )
 		{
@@ -334,10 +335,11 @@ namespace Syvetix.DorteLio
 					product,
 					" ",
 					mode.ToString(),
-					" ",
+					" \"",
 					servername,
-					" ",
-					catalogname
+					"\" \"",
+					catalogname,
+					"\""
 				} );
 				if( extraArgs != null )
 				{
@@ -360,7 +362,7 @@ namespace Syvetix.DorteLio
 								// A PCID that does not parse leaves num at 0.
 								int.TryParse( text3.Substring( "PCID:".Length ), out num );
 							}
-							text2 = text2 + " " + text3;
+							text2 = text2 + " \"" + text3 + "\"";
 						}
 					}
 				}
@@ -514,11 +516,10 @@ namespace Syvetix.DorteLio
 					{
 						Directory.CreateDirectory( text );
 					}
-					if( Directory.Exists( path2 ) )
+					// The old parent folder is removed only when the move left it empty; other
+					// files in it stay where they are.
+					if( Directory.Exists( path2 ) && Directory.GetFileSystemEntries( path2 ).Length == 0 )
 					{
-						// Directory.Delete without the recursive flag succeeds only when the old
-						// parent folder is now empty. Otherwise it throws to the caller of this
-						// getter.
 						Directory.Delete( path2 );
 					}
 				}
@@ -965,7 +966,7 @@ namespace Syvetix.DorteLio
 					{
 						if( text != null && text.Length >= 2 && text.Substring( 2 ).Contains( "\\" ) )
 						{
-							text = text.Substring( 0, 2 ) + text.Substring( 2 ).Replace( "\\", "\\" );
+							text = text.Substring( 0, 2 ) + text.Substring( 2 ).Replace( "\\\\", "\\" );
 							if( Directory.Exists( text ) )
 							{
 								Logger.WriteToLog( "Returning GSC directory: " + text );
@@ -996,7 +997,7 @@ namespace Syvetix.DorteLio
 							{
 								if( xmlValue.Substring( 2 ).Contains( "\\" ) )
 								{
-									xmlValue = xmlValue.Substring( 0, 2 ) + xmlValue.Substring( 2 ).Replace( "\\", "\\" );
+									xmlValue = xmlValue.Substring( 0, 2 ) + xmlValue.Substring( 2 ).Replace( "\\\\", "\\" );
 									if( Directory.Exists( xmlValue ) )
 									{
 										Logger.WriteToLog( "Returning GSC directory: " + xmlValue );
@@ -1078,7 +1079,7 @@ namespace Syvetix.DorteLio
 				GeneralProperties._gscDataDirectory = value;
 				if( !string.IsNullOrEmpty( GeneralProperties._gscDataDirectory ) && GeneralProperties._gscDataDirectory.Substring( 2 ).Contains( "\\" ) )
 				{
-					GeneralProperties._gscDataDirectory = GeneralProperties._gscDataDirectory.Substring( 0, 2 ) + GeneralProperties._gscDataDirectory.Substring( 2 ).Replace( "\\", "\\" );
+					GeneralProperties._gscDataDirectory = GeneralProperties._gscDataDirectory.Substring( 0, 2 ) + GeneralProperties._gscDataDirectory.Substring( 2 ).Replace( "\\\\", "\\" );
 				}
 				try
 				{

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Syvetix.DorteLio
 {
@@ -24,9 +25,9 @@ namespace Syvetix.DorteLio
             Path = path;
             try
             {
-                // Decimal.Parse uses the current culture, so "1,5" and "1.5" read differently by
-                // locale; any parse failure or null input leaves Version at zero.
-                Version = Decimal.Parse(version);
+                // The version is written with a dot whatever the machine's culture; any parse
+                // failure or null input leaves Version at zero.
+                Version = Decimal.Parse(version, CultureInfo.InvariantCulture);
             }
             catch { }
             DB = db;

@@ -167,13 +167,14 @@ namespace Syvetix.DorteLio
 
 		/// <summary>
 		/// Rounds half away from zero instead of Math.Round's default round-half-to-even. It first
-		/// trims to two extra places, then adds a tiny nudge one place past the last digit, away
+		/// cuts to two extra places, then adds a tiny nudge one place past the last digit, away
 		/// from zero. Example: 2.5 to 0 places gives "2.5", a nudge of 1/10^3 = 0.001, so 2.501
-		/// rounds to 3 rather than 2.
+		/// rounds to 3 rather than 2, while 2.4999 is cut to 2.49 and rounds to 2.
 		/// </summary>
 		public static Decimal Round(decimal val, int decimals)
 		{
-			val = Math.Round(val, decimals+2);
+			decimal scale = (decimal)Math.Pow(10d, decimals+2);
+			val = Math.Truncate(val*scale)/scale;
 			string test = val.ToString();
 			// This is the count of characters from the '.' to the end. With no '.', IndexOf is -1,
 			// so the result is Length+1 and is reset to 1 below.
@@ -215,9 +216,10 @@ namespace Syvetix.DorteLio
 				if(ipos>=(add.Length-2)) break;
 				ai.Street2=ai.Street2+","+add[ipos];
 			}
-			if(ai.Street2!=null && ai.Street2.Length>1) ai.Street2 = ai.Street2.Substring(1);
-			ai.City = add[add.Length-2];
-			string statezip = add[add.Length-1];
+			if(ai.Street2!=null && ai.Street2.Length>1) ai.Street2 = ai.Street2.Substring(1).Trim();
+			// Parts may be written with a space after each comma, as in "Columbus, OH 43004".
+			ai.City = add[add.Length-2].Trim();
+			string statezip = add[add.Length-1].Trim();
 			// The last part is split at its first space into state and ZIP, as in "OH 44101-1234".
 			int space = statezip.IndexOf(" ");
 			if(statezip.Length>4 && space != -1)

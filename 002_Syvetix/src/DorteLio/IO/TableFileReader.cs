@@ -45,8 +45,10 @@ namespace Syvetix.DorteLio.IO
 			this.sr = new StreamReader(fs);
 			this.headers = new ArrayList();
 			string line = sr.ReadLine();
+			// The file is closed before a refusal, since the caller gets no reader to close.
 			if(line == null || line.Trim().Length == 0)
 			{
+				Close();
 				throw new UserFriendlyException("The tab delimited file that was specified did not begin with a row of column headers.");
 			}
             // The delimiter is whichever of these splits the header line into the most columns. On
@@ -66,6 +68,7 @@ namespace Syvetix.DorteLio.IO
             // when they are delimited correctly.
             if(maxCols <= 3)
             {
+				Close();
     			throw new UserFriendlyException("The file that was specified did not begin with a row of tab-delimited column headers.");
             }
 			this.headers = new ArrayList(line.Split(delim));

@@ -26,6 +26,8 @@ namespace Syvetix.DorteLio.IO {
 
             string line1 = sr.ReadLine();
             if (line1 == null || line1.Trim().Length == 0) {
+                // The file is closed before a refusal, since the caller gets no reader to close.
+                Close();
                 throw new UserFriendlyException("The tab delimited file that was specified did not begin with a row of column headers.");
             }
 
@@ -44,6 +46,7 @@ namespace Syvetix.DorteLio.IO {
 
             // One field means none of the delimiters occurs in the header line.
             if (delimcount <= 1) {
+                Close();
                 throw new UserFriendlyException("The file that was specified did not begin with a row of tab-delimited column headers.");
             }
 
@@ -64,6 +67,8 @@ namespace Syvetix.DorteLio.IO {
             // Unlike the other constructor, a single-column header line is accepted here.
             string line1 = sr.ReadLine();
             if (line1 == null || line1.Trim().Length == 0) {
+                // The file is closed before a refusal, since the caller gets no reader to close.
+                Close();
                 throw new UserFriendlyException("The tab delimited file that was specified did not begin with a row of column headers.");
             }
 

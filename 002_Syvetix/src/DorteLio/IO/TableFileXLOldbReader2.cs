@@ -47,10 +47,23 @@ namespace Syvetix.DorteLio.IO
                 else if (strTemp.EndsWith("$") || strTemp.EndsWith("$'"))
                     this.worksheetNames.Add(strTemp);
             }
+            // The connection is closed before any error leaves, since the caller gets no reader to
+            // close.
             if (this.worksheetNames.Count == 0)
+            {
+                this.Close();
                 throw new Exception("There are no worksheets in this excel file.");
+            }
             this.currentWorksheet = 0;
-            this.InitWorksheet();
+            try
+            {
+                this.InitWorksheet();
+            }
+            catch
+            {
+                this.Close();
+                throw;
+            }
         }
 
         /// <summary>
@@ -181,6 +194,9 @@ namespace Syvetix.DorteLio.IO
             if (this.worksheetNames.Count > this.currentWorksheet + 1)
             {
                 this.currentWorksheet++;
+                // The open reader is closed first, so the new sheet's queries run alone on the
+                // connection.
+                this.lineReader.Close();
                 this.InitWorksheet();
                 return this.worksheetNames[this.currentWorksheet];
             }

@@ -58,6 +58,8 @@ namespace Syvetix.DorteLio.IO {
 			}
 			// The loop ends at 10 only when none of rows 1 to 9 had a value in column 1 or 3.
 			if (lastcheck == 10) {
+				// Closes Excel before throwing, since the caller gets no reader to close.
+				Close();
 				throw new UserFriendlyException(GeneralProperties.GlobalThemeInfo.CompanyName + " was unable to find the top row of information in your Excel worksheet.  Please make sure that all information is entered on the first worksheet of your excel file and is on the far left.");
 			}
 			// Data starts on the row right after the header row.
@@ -67,7 +69,8 @@ namespace Syvetix.DorteLio.IO {
 			xlColStart = -1;
 			int blankcount = 0;
 			// Scans at most 99 columns; blanks before the first header are skipped, and three
-			// blanks after it (not necessarily in a row) end the scan.
+			// blanks after it (not necessarily in a row) end the scan. The blanks before the third
+			// are kept as headers, so each header stays on its own column.
 			for (int i = 1; i <= 99; i++) {
 				object val = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[lastcheck, i]).Value2;
 				string s = null;
@@ -80,10 +83,8 @@ namespace Syvetix.DorteLio.IO {
 						if (blankcount == 3)
 							break;
 					}
-					// Blank header cells are never added, so a gap in the header row shifts later
-					// headers onto the wrong columns in ReadLine, which assumes they are
-					// contiguous from xlColStart.
-					continue;
+					if (headers.Count == 0)
+						continue;
 				}
 				if (xlColStart == -1)
 					xlColStart = i;
@@ -148,9 +149,11 @@ namespace Syvetix.DorteLio.IO {
 				string s = null;
 				if (text != null)
 					s = text.ToString();
-				if (s != null && s != string.Empty) {
-					// Empty cells are left out of the row rather than stored as empty strings.
-					h.Add(headers[i], s);
+				if (s != null && s != string.Empty && headers[i] != null) {
+					// Empty cells, and cells under a blank header, are left out of the row rather
+					// than stored as empty strings. A repeated header keeps the later column's
+					// value.
+					h[headers[i]] = s;
 				}
 			}
 

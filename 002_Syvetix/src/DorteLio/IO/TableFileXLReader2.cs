@@ -178,10 +178,10 @@ namespace Syvetix.DorteLio.IO {
                     if (s.Contains("%")) {
                         s = r.Value2.ToString();
                     }
-                    // Null headers from blank header cells are skipped, but an empty-string header
-                    // is kept and Add throws if two columns share a header.
+                    // Null headers from blank header cells are skipped. A repeated header keeps the
+                    // later column's value.
                     if (headers[i] != null) {
-                        h.Add(headers[i], s);
+                        h[headers[i]] = s;
                     }
 
                 }
@@ -224,7 +224,7 @@ namespace Syvetix.DorteLio.IO {
                     }
                     if (headers[i] != null) {
 
-                        h.Add(headers[i], s);
+                        h[headers[i]] = s;
                     }
                 }
             }

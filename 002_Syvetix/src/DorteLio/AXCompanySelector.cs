@@ -98,6 +98,9 @@ namespace Syvetix.DorteLio
 
             if (e.Error != null)
             {
+                // The message wraps in the free space under the companies box.
+                lbl_error.MaximumSize = new Size(gb_companies.Width, 0);
+                lbl_error.Location = new Point(gb_companies.Left, gb_companies.Bottom + 10);
                 lbl_error.Text = e.Error.Message;
                 lbl_error.Visible = true;
                 return;

@@ -82,9 +82,9 @@ namespace Syvetix.DorteLio.IO {
 
 						if (blankcount == 3)
 							break;
-					}
-					if (headers.Count == 0)
+					} else {
 						continue;
+					}
 				}
 				if (xlColStart == -1)
 					xlColStart = i;

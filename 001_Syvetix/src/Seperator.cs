@@ -49,30 +49,30 @@ namespace Syvetix
 
 			Graphics g = pevent.Graphics;
 			
-			ThreeColorGradient tmp;
+			ThreeColorGradient grad;
 			if(Parent is SpecialButtonHolder)
-				tmp = ((SpecialButtonHolder)Parent).BackGradient;
+				grad = ((SpecialButtonHolder)Parent).BackGradient;
 			else
-				tmp = new ThreeColorGradient(Parent.BackColor,Parent.BackColor);
+				grad = new ThreeColorGradient(Parent.BackColor,Parent.BackColor);
 
 			RectangleF top,bottom;
 
 			LinearGradientBrush b;
 
             // top part of seperator bkg
-			if(tmp.TopFade > 0)
+			if(grad.TopFade > 0)
 			{
-				top = new RectangleF(new PointF(0,0),new SizeF(Width,Height*tmp.TopFade));		
-				b = new LinearGradientBrush(top,tmp.Top,tmp.Middle,LinearGradientMode.Vertical);
+				top = new RectangleF(new PointF(0,0),new SizeF(Width,Height*grad.TopFade));		
+				b = new LinearGradientBrush(top,grad.Top,grad.Middle,LinearGradientMode.Vertical);
 				g.FillRectangle(b,top);
 				b.Dispose();
 			}
 
             // bottom part of seperator bkg
-			if(tmp.BottomFade > 0)
+			if(grad.BottomFade > 0)
 			{
-				bottom = new RectangleF(new PointF(0,Height-(Height*tmp.BottomFade)),new SizeF(Width,Height*tmp.BottomFade));
-				b = new LinearGradientBrush(bottom,tmp.Middle,tmp.Bottom,LinearGradientMode.Vertical);
+				bottom = new RectangleF(new PointF(0,Height-(Height*grad.BottomFade)),new SizeF(Width,Height*grad.BottomFade));
+				b = new LinearGradientBrush(bottom,grad.Middle,grad.Bottom,LinearGradientMode.Vertical);
 				g.FillRectangle(b,bottom);
 				b.Dispose();
 			}
@@ -84,7 +84,7 @@ namespace Syvetix
 			int iy = (int)(y*10*.8m);
 
 			// Uses the same Bottom colour as the holder's top-edge line.
-			using(Pen pen = new Pen(tmp.Bottom))
+			using(Pen pen = new Pen(grad.Bottom))
 				g.DrawLine(pen,new Point(x,y),new Point(x,y+iy));
 		}
 

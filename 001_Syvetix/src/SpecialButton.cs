@@ -271,18 +271,18 @@ namespace Syvetix
 
 		private void PaintSpecialButton(Graphics g)
 		{			
-			ThreeColorGradient tmp;
+			ThreeColorGradient grad;
 			if(Parent is SpecialButtonHolder)
-				tmp = ((SpecialButtonHolder)Parent).BackGradient;
+				grad = ((SpecialButtonHolder)Parent).BackGradient;
 			else
-				tmp = new ThreeColorGradient(Parent.BackColor,Parent.BackColor);
+				grad = new ThreeColorGradient(Parent.BackColor,Parent.BackColor);
 			
 
 			// Priority: selected and hovered, then selected, then hovered, then the parent's
 			// gradient.
-			if(mouseover) tmp = mograd;
-			if(selected) tmp = selgrad;
-			if(mouseover && selected) tmp = selmograd;
+			if(mouseover) grad = mograd;
+			if(selected) grad = selgrad;
+			if(mouseover && selected) grad = selmograd;
 
 			RectangleF top,bottom;
 
@@ -290,18 +290,18 @@ namespace Syvetix
 
 			// Zero-height bands are skipped, because a LinearGradientBrush cannot be built on an
 			// empty rectangle.
-			if(tmp.TopFade > 0)
+			if(grad.TopFade > 0)
 			{
-				top = new RectangleF(new PointF(0,0),new SizeF(Width,Height*tmp.TopFade));		
-				b = new LinearGradientBrush(top,tmp.Top,tmp.Middle,LinearGradientMode.Vertical);
+				top = new RectangleF(new PointF(0,0),new SizeF(Width,Height*grad.TopFade));		
+				b = new LinearGradientBrush(top,grad.Top,grad.Middle,LinearGradientMode.Vertical);
 				g.FillRectangle(b,top);
 				b.Dispose();
 			}
 
-			if(tmp.BottomFade > 0)
+			if(grad.BottomFade > 0)
 			{
-				bottom = new RectangleF(new PointF(0,Height-(Height*tmp.BottomFade)),new SizeF(Width,Height*tmp.BottomFade));
-				b = new LinearGradientBrush(bottom,tmp.Middle,tmp.Bottom,LinearGradientMode.Vertical);
+				bottom = new RectangleF(new PointF(0,Height-(Height*grad.BottomFade)),new SizeF(Width,Height*grad.BottomFade));
+				b = new LinearGradientBrush(bottom,grad.Middle,grad.Bottom,LinearGradientMode.Vertical);
 				g.FillRectangle(b,bottom);
 				b.Dispose();
 			}
@@ -309,22 +309,22 @@ namespace Syvetix
 			if(!selected && !mouseover) return;
 			if(SpecialBorderStyle == BorderStyle.None) return;
 
-			Color top_tmp, bottom_tmp;
+			Color topcolor, bottomcolor;
 
 			// The colours are swapped so that a selected button looks pressed in.
 			if(Selected)
 			{
-				top_tmp = BottomBorderColor;
-				bottom_tmp = TopBorderColor;
+				topcolor = BottomBorderColor;
+				bottomcolor = TopBorderColor;
 			}
 			else
 			{
-				top_tmp = TopBorderColor;
-				bottom_tmp = BottomBorderColor;
+				topcolor = TopBorderColor;
+				bottomcolor = BottomBorderColor;
 			}
 
 
-			using(Pen toppen = new Pen(top_tmp,1), bottompen = new Pen(bottom_tmp,1))
+			using(Pen toppen = new Pen(topcolor,1), bottompen = new Pen(bottomcolor,1))
 			{
 				g.DrawLine(toppen,new Point(0,0),new Point(Width,0));
 				g.DrawLine(toppen,new Point(0,0),new Point(0,Height));

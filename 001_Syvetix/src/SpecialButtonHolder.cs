@@ -58,7 +58,7 @@ namespace Syvetix
         {
             if(this.specialbuttonselected != null)
             {
-                this.specialbuttonselected((object)sender,buttonname);
+                this.specialbuttonselected(sender,buttonname);
             }
         }
 
@@ -346,7 +346,7 @@ namespace Syvetix
         {
             foreach(SpecialButton s in SpecialButtons)
             {
-                if((object)sb == (object)s) return true;
+                if(sb == s) return true;
             }
             return false;
         }
@@ -475,10 +475,10 @@ namespace Syvetix
 
             if(FocusButton == null)
             {
-                SpecialButton sbtmp = (SpecialButton)SpecialButtons[0];
-                sbtmp.Selected = true;
-                FocusButton = sbtmp;
-                sbtmp.Refresh();
+                SpecialButton first = (SpecialButton)SpecialButtons[0];
+                first.Selected = true;
+                FocusButton = first;
+                first.Refresh();
                 return;
             }
 
@@ -495,7 +495,7 @@ namespace Syvetix
                     FocusButton.Selected = true;
                     break;
                 }
-                if((object)tmpbut == (object)FocusButton)
+                if(tmpbut == FocusButton)
                 {
                     found = true;
                 }
@@ -510,10 +510,10 @@ namespace Syvetix
 
             if(FocusButton == null)
             {
-                SpecialButton sbtmp = (SpecialButton)SpecialButtons[0];
-                sbtmp.Selected = true;
-                FocusButton = sbtmp;
-                sbtmp.Refresh();
+                SpecialButton first = (SpecialButton)SpecialButtons[0];
+                first.Selected = true;
+                FocusButton = first;
+                first.Refresh();
                 return;
             }
 
@@ -521,7 +521,7 @@ namespace Syvetix
 
             foreach(SpecialButton tmpbut in SpecialButtons)
             {
-                if((object)tmpbut == (object)FocusButton)
+                if(tmpbut == FocusButton)
                 {
                     // On the first button the loop stops without change.
                     if(lastbut == null) break;
@@ -554,18 +554,18 @@ namespace Syvetix
             int currentbtnpos = SpecialButtons.IndexOf(FocusButton);
             int destinationbtn = SpecialButtons.IndexOf(sb);
             if(destinationbtn == -1) return;
-            int howfar = destinationbtn-currentbtnpos;
-            if(howfar == 0) return;
-            if(howfar > 0)
+            int steps = destinationbtn-currentbtnpos;
+            if(steps == 0) return;
+            if(steps > 0)
             {
-                for(int i=0;i<howfar;i++)
+                for(int i=0;i<steps;i++)
                 {
                     MoveNext();
                 }
             }
             else
             {
-                for(int i=0;i>howfar;i--)
+                for(int i=0;i>steps;i--)
                 {
                     MoveBack();
                 }

@@ -336,7 +336,7 @@ namespace Syvetix.Controls
 			set{selmograd = value;}
 		}
 
-		private void SetBackroundGradient()
+		private void SetBackgroundGradient()
 		{
 			if(this.NormalBackMiddle == Color.Empty)
 			{
@@ -582,18 +582,18 @@ namespace Syvetix.Controls
 				// and a TopFade of 0.5, the top band is 0 to 16.5 and the bottom band 16.5 to 33.
 				// The bottom band takes the rest of that size, so the two meet the far edge for
 				// any TopFade.
-				int top = this.Height%2==0 ? Height+1 : Height;
-				float topHeight = top*tcg.TopFade;
+				int size = this.Height%2==0 ? Height+1 : Height;
+				float topHeight = size*tcg.TopFade;
 				topRect = new RectangleF(0, 0, Width, topHeight);
-				botRect = new RectangleF(0, topHeight, this.Width, top-topHeight);
+				botRect = new RectangleF(0, topHeight, this.Width, size-topHeight);
 
 			}
 			else if(gradientMode == LinearGradientMode.Horizontal)
 			{
-				int top = this.Width%2==0 ? Width+1 : Width;
-				float topWidth = top*tcg.TopFade;
+				int size = this.Width%2==0 ? Width+1 : Width;
+				float topWidth = size*tcg.TopFade;
 				topRect = new RectangleF(0, 0, topWidth, Height);
-				botRect = new RectangleF(topWidth, 0, top-topWidth, Height);
+				botRect = new RectangleF(topWidth, 0, size-topWidth, Height);
 			}
 			else
 			{
@@ -633,7 +633,7 @@ namespace Syvetix.Controls
 					// at or above Maximum, nothing is covered. A negative Value is clamped to a
 					// full cover.
 					decimal dWidth = new decimal(1);
-					if(maximum > (decimal)0)
+					if(maximum > 0)
 						dWidth = new decimal(1) - (value/maximum);
 					if(dWidth > 0)
 					{

@@ -86,38 +86,37 @@ namespace Syvetix.DorteLio
 					GeneralProperties.cachedMachineInformation = default(GeneralProperties.MachineInformation);
 					try
 					{
-						ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher( "SELECT * From Win32_ComputerSystem" );
-						using ( ManagementObjectCollection.ManagementObjectEnumerator enumerator = managementObjectSearcher.Get().GetEnumerator() )
+						ManagementObjectSearcher computerSystemSearcher = new ManagementObjectSearcher( "SELECT * From Win32_ComputerSystem" );
+						using ( ManagementObjectCollection.ManagementObjectEnumerator computerSystems = computerSystemSearcher.Get().GetEnumerator() )
 						{
-							if ( enumerator.MoveNext() )
+							if ( computerSystems.MoveNext() )
 							{
-								ManagementObject managementObject = (ManagementObject)enumerator.Current;
-								long num = long.Parse( managementObject["TotalPhysicalMemory"].ToString() );
+								ManagementObject computerSystem = (ManagementObject)computerSystems.Current;
+								long totalMemory = long.Parse( computerSystem["TotalPhysicalMemory"].ToString() );
 								// TotalPhysicalMemory is in bytes and is divided by a decimal
 								// million, not 2^20. For example, 8,589,934,592 bytes becomes
 								// 8589.
-								GeneralProperties.cachedMachineInformation.RAM = (int)(num / 1000000L);
+								GeneralProperties.cachedMachineInformation.RAM = (int)(totalMemory / 1000000L);
 							}
 						}
-						ManagementObjectSearcher managementObjectSearcher2 = new ManagementObjectSearcher( "SELECT * From Win32_Processor" );
-						using ( ManagementObjectCollection.ManagementObjectEnumerator enumerator2 = managementObjectSearcher2.Get().GetEnumerator() )
+						ManagementObjectSearcher processorSearcher = new ManagementObjectSearcher( "SELECT * From Win32_Processor" );
+						using ( ManagementObjectCollection.ManagementObjectEnumerator processors = processorSearcher.Get().GetEnumerator() )
 						{
-							if ( enumerator2.MoveNext() )
+							if ( processors.MoveNext() )
 							{
-								ManagementObject managementObject2 = (ManagementObject)enumerator2.Current;
-								string processorName = (string)managementObject2["Name"];
+								ManagementObject processor = (ManagementObject)processors.Current;
 								// CurrentClockSpeed is reported in MHz. Only the first processor
 								// row is read.
-								GeneralProperties.cachedMachineInformation.CPUFrequency = int.Parse( managementObject2["CurrentClockSpeed"].ToString() );
+								GeneralProperties.cachedMachineInformation.CPUFrequency = int.Parse( processor["CurrentClockSpeed"].ToString() );
 							}
 						}
-						ManagementObjectSearcher managementObjectSearcher3 = new ManagementObjectSearcher( "SELECT * From Win32_OperatingSystem" );
-						using ( ManagementObjectCollection.ManagementObjectEnumerator enumerator3 = managementObjectSearcher3.Get().GetEnumerator() )
+						ManagementObjectSearcher operatingSystemSearcher = new ManagementObjectSearcher( "SELECT * From Win32_OperatingSystem" );
+						using ( ManagementObjectCollection.ManagementObjectEnumerator operatingSystems = operatingSystemSearcher.Get().GetEnumerator() )
 						{
-							if ( enumerator3.MoveNext() )
+							if ( operatingSystems.MoveNext() )
 							{
-								ManagementObject managementObject3 = (ManagementObject)enumerator3.Current;
-								GeneralProperties.cachedMachineInformation.OSVersion = (string)managementObject3["Version"];
+								ManagementObject operatingSystem = (ManagementObject)operatingSystems.Current;
+								GeneralProperties.cachedMachineInformation.OSVersion = (string)operatingSystem["Version"];
 							}
 						}
 						string path = null;
@@ -152,25 +151,25 @@ namespace Syvetix.DorteLio
 				try
 				{
 					RegistryKey registryKey = Registry.LocalMachine.OpenSubKey( "SOFTWARE\\Microsoft\\.NETFramework\\Policy" );
-					string text = null;
+					string latest = null;
 					if ( registryKey != null )
 					{
 						string[] subKeyNames = registryKey.GetSubKeyNames();
-						int num = 0;
-						while ( subKeyNames != null && num < subKeyNames.Length )
+						int index = 0;
+						while ( subKeyNames != null && index < subKeyNames.Length )
 						{
-							string text2 = subKeyNames[ num ];
+							string subKeyName = subKeyNames[ index ];
 							// Only subkeys starting with 'v' are considered, and the greatest one
 							// under string CompareTo wins. For example, "v4.0" beats "v2.0.50727"
 							// because '4' sorts after '2'.
-							if ( text2.Length > 0 && text2[ 0 ] == 'v' && ( text == null || text.CompareTo( text2 ) == -1 ) )
+							if ( subKeyName.Length > 0 && subKeyName[ 0 ] == 'v' && ( latest == null || latest.CompareTo( subKeyName ) == -1 ) )
 							{
-								text = text2;
+								latest = subKeyName;
 							}
-							num++;
+							index++;
 						}
 					}
-					return text;
+					return latest;
 				}
 				catch
 				{
@@ -205,8 +204,8 @@ namespace Syvetix.DorteLio
 					StringBuilder stringBuilder = new StringBuilder( bufferSize );
 					// The first two characters of the drive root, such as "Z:", identify the
 					// mapping.
-					int num = GeneralProperties.WNetGetConnection( driveInfo.ToString().Substring( 0, 2 ), stringBuilder, ref bufferSize );
-					if( num == 0 )
+					int errorCode = GeneralProperties.WNetGetConnection( driveInfo.ToString().Substring( 0, 2 ), stringBuilder, ref bufferSize );
+					if( errorCode == 0 )
 					{
 						// The remote name comes back without a trailing backslash. The backslash
 						// is appended so it replaces the root "Z:\" cleanly. For example,
@@ -216,7 +215,7 @@ namespace Syvetix.DorteLio
 					}
 					else
 					{
-						Logger.WriteToLog( "Resolving UNC path failed with error code: " + num.ToString() );
+						Logger.WriteToLog( "Resolving UNC path failed with error code: " + errorCode.ToString() );
 					}
 				}
 				return result;
@@ -236,19 +235,19 @@ namespace Syvetix.DorteLio
 				{
 					// Both the WinForms startup path and the AppDomain base directory are probed,
 					// because they can differ when the code is hosted or shadow-copied.
-					List<string> list = new List<string>();
-					list.Add( Application.StartupPath );
-					list.Add( AppDomain.CurrentDomain.BaseDirectory.ToString() );
-					string text = "";
-					foreach( string text2 in list )
+					List<string> exePaths = new List<string>();
+					exePaths.Add( Application.StartupPath );
+					exePaths.Add( AppDomain.CurrentDomain.BaseDirectory.ToString() );
+					string pathList = "";
+					foreach( string exePath in exePaths )
 					{
-						text = text + text2 + "\r\n";
+						pathList = pathList + exePath + "\r\n";
 					}
-					Logger.WriteToLog( "exe paths for updater:" + text );
-					string text3 = GeneralProperties.returnGSUpdaterPath( list );
-					if( !string.IsNullOrEmpty( text3 ) )
+					Logger.WriteToLog( "exe paths for updater:" + pathList );
+					string updaterPath = GeneralProperties.returnGSUpdaterPath( exePaths );
+					if( !string.IsNullOrEmpty( updaterPath ) )
 					{
-						return text3;
+						return updaterPath;
 					}
 					// The registry value is consulted only when no sibling "Syvetix Updater"
 					// folder exists next to either probed path.
@@ -270,22 +269,22 @@ namespace Syvetix.DorteLio
 		{
 			foreach( string path in executablePaths )
 			{
-				string text = path;
-				if( !string.IsNullOrEmpty( text ) )
+				string trimmedPath = path;
+				if( !string.IsNullOrEmpty( trimmedPath ) )
 				{
 					// Trailing backslashes are stripped so that GetDirectoryName returns the
 					// parent folder and not the same folder. For example, "C:\App\Bin\" becomes
 					// "C:\App", which yields "C:\App\Syvetix Updater".
-					while( text.EndsWith( "\\" ) )
+					while( trimmedPath.EndsWith( "\\" ) )
 					{
-						text = text.Substring( 0, text.Length - 1 );
+						trimmedPath = trimmedPath.Substring( 0, trimmedPath.Length - 1 );
 					}
-					string path2 = Path.GetDirectoryName( text );
-					path2 = Path.Combine( path2, "Syvetix Updater" );
-					if( Directory.Exists( path2 ) )
+					string updaterPath = Path.GetDirectoryName( trimmedPath );
+					updaterPath = Path.Combine( updaterPath, "Syvetix Updater" );
+					if( Directory.Exists( updaterPath ) )
 					{
-						Logger.WriteToLog( "Found the updater directory at: " + path2 );
-						return path2;
+						Logger.WriteToLog( "Found the updater directory at: " + updaterPath );
+						return updaterPath;
 					}
 				}
 			}
@@ -315,9 +314,9 @@ namespace Syvetix.DorteLio
 		/// </summary>
 		public static void RunUpdater( string product, SilentModes mode, string servername, string catalogname, string[] extraArgs )
 		{
-			int num = 0;
-			string text = "Standard";
-			string text2 = null;
+			int pcid = 0;
+			string updateMode = "Standard";
+			string arguments = null;
 			try
 			{
 				// The literal "empty" keeps the four positional arguments in place, so a blank
@@ -330,7 +329,7 @@ namespace Syvetix.DorteLio
 				{
 					catalogname = "empty";
 				}
-				text2 = string.Concat( new string[]
+				arguments = string.Concat( new string[]
 				{
 					product,
 					" ",
@@ -343,30 +342,29 @@ namespace Syvetix.DorteLio
 				} );
 				if( extraArgs != null )
 				{
-					string[] array = extraArgs;
-					for( int i = 0; i < array.Length; i++ )
+					for( int i = 0; i < extraArgs.Length; i++ )
 					{
-						string text3 = array[ i ];
-						if( text3 != null )
+						string arg = extraArgs[ i ];
+						if( arg != null )
 						{
 							// The UpdateMode: and PCID: arguments are parsed for the UpdateUpdater
 							// call and are also passed through to the process. The value is taken
 							// from just after the prefix length, so the prefix is expected at the
 							// start of the argument.
-							if( text3.Contains( "UpdateMode:" ) )
+							if( arg.Contains( "UpdateMode:" ) )
 							{
-								text = text3.Substring( "UpdateMode:".Length );
+								updateMode = arg.Substring( "UpdateMode:".Length );
 							}
-							if( text3.Contains( "PCID:" ) )
+							if( arg.Contains( "PCID:" ) )
 							{
-								// A PCID that does not parse leaves num at 0.
-								int.TryParse( text3.Substring( "PCID:".Length ), out num );
+								// A PCID that does not parse leaves pcid at 0.
+								int.TryParse( arg.Substring( "PCID:".Length ), out pcid );
 							}
-							text2 = text2 + " \"" + text3 + "\"";
+							arguments = arguments + " \"" + arg + "\"";
 						}
 					}
 				}
-				Process.Start( GeneralProperties.SyvetixUpdaterPathAndFile, text2 );
+				Process.Start( GeneralProperties.SyvetixUpdaterPathAndFile, arguments );
 			}
 			catch( Exception ex )
 			{
@@ -377,14 +375,14 @@ namespace Syvetix.DorteLio
 					".  Updater Path was: ",
 					GeneralProperties.SyvetixUpdaterPathAndFile,
 					"; args were: ",
-					text2
+					arguments
 				} ), ex );
 			}
 			// This runs whether or not the launch succeeded. The defaults "Standard" and 0 apply
 			// when no matching extra argument was given.
 			try
 			{
-				Transmit.UpdateUpdater( num, text );
+				Transmit.UpdateUpdater( pcid, updateMode );
 			}
 			catch( Exception ex2 )
 			{
@@ -402,50 +400,50 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				RegistryKey registryKey = null;
+				RegistryKey nativeKey = null;
 				try
 				{
-					registryKey = Registry.LocalMachine.OpenSubKey( "SOFTWARE\\Syvetix", false );
+					nativeKey = Registry.LocalMachine.OpenSubKey( "SOFTWARE\\Syvetix", false );
 				}
 				catch
 				{
 				}
-				RegistryKey registryKey2 = null;
+				RegistryKey wow6432Key = null;
 				try
 				{
-					registryKey2 = Registry.LocalMachine.OpenSubKey( "SOFTWARE\\Wow6432Node\\Syvetix", false );
+					wow6432Key = Registry.LocalMachine.OpenSubKey( "SOFTWARE\\Wow6432Node\\Syvetix", false );
 				}
 				catch
 				{
 				}
 
-				bool flag = false;
-				bool flag2 = false;
+				bool nativeHasCenter = false;
+				bool wow6432HasCenter = false;
 				try
 				{
-					flag = (registryKey != null && registryKey.OpenSubKey("SyvetixCenter", false) != null);
-					flag2 = (registryKey2 != null && registryKey2.OpenSubKey("SyvetixCenter", false) != null);
+					nativeHasCenter = (nativeKey != null && nativeKey.OpenSubKey("SyvetixCenter", false) != null);
+					wow6432HasCenter = (wow6432Key != null && wow6432Key.OpenSubKey("SyvetixCenter", false) != null);
 				}
 				catch
 				{
 				}
-				if( registryKey == null )
+				if( nativeKey == null )
 				{
-					return registryKey2;
+					return wow6432Key;
 				}
-				if( registryKey2 == null )
+				if( wow6432Key == null )
 				{
-					return registryKey;
+					return nativeKey;
 				}
-				if( flag )
+				if( nativeHasCenter )
 				{
-					return registryKey;
+					return nativeKey;
 				}
-				if( flag2 )
+				if( wow6432HasCenter )
 				{
-					return registryKey2;
+					return wow6432Key;
 				}
-				return registryKey;
+				return nativeKey;
 			}
 		}
 
@@ -463,17 +461,17 @@ namespace Syvetix.DorteLio
 			{
 				// The parent folder and then the child are created, so the first call on a new
 				// profile leaves both in place.
-				string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Syvetix Updater" );
-				if( !Directory.Exists( text ) )
+				string updaterDirectory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Syvetix Updater" );
+				if( !Directory.Exists( updaterDirectory ) )
 				{
-					string path = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix" );
-					if( !Directory.Exists( path ) )
+					string syvetixDirectory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix" );
+					if( !Directory.Exists( syvetixDirectory ) )
 					{
-						Directory.CreateDirectory( path );
+						Directory.CreateDirectory( syvetixDirectory );
 					}
-					Directory.CreateDirectory( text );
+					Directory.CreateDirectory( updaterDirectory );
 				}
-				return text;
+				return updaterDirectory;
 			}
 		}
 
@@ -481,8 +479,7 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string path = Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "Ten95CCorrectionXmlFiles" );
-				return path;
+				return Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "Ten95CCorrectionXmlFiles" );
 			}
 		}
 
@@ -495,35 +492,35 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Tax Filing Center" );
-				if( !Directory.Exists( text ) )
+				string tfcDirectory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Tax Filing Center" );
+				if( !Directory.Exists( tfcDirectory ) )
 				{
-					string path = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix" );
-					string path2 = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix Software" );
-					if( !Directory.Exists( path ) )
+					string syvetixDirectory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix" );
+					string oldSoftwareDirectory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix Software" );
+					if( !Directory.Exists( syvetixDirectory ) )
 					{
-						Directory.CreateDirectory( path );
+						Directory.CreateDirectory( syvetixDirectory );
 					}
-					string path3 = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix Software\\Syvetix Center" );
-					if( Directory.Exists( path3 ) )
+					string oldCenterDirectory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix Software\\Syvetix Center" );
+					if( Directory.Exists( oldCenterDirectory ) )
 					{
-						DirectoryInfo directoryInfo = new DirectoryInfo( path3 );
+						DirectoryInfo directoryInfo = new DirectoryInfo( oldCenterDirectory );
 						// MoveTo requires the target not to exist, which the Exists check above
 						// guarantees, and both folders must be on the same volume.
-						directoryInfo.MoveTo( text );
+						directoryInfo.MoveTo( tfcDirectory );
 					}
 					else
 					{
-						Directory.CreateDirectory( text );
+						Directory.CreateDirectory( tfcDirectory );
 					}
 					// The old parent folder is removed only when the move left it empty; other
 					// files in it stay where they are.
-					if( Directory.Exists( path2 ) && Directory.GetFileSystemEntries( path2 ).Length == 0 )
+					if( Directory.Exists( oldSoftwareDirectory ) && Directory.GetFileSystemEntries( oldSoftwareDirectory ).Length == 0 )
 					{
-						Directory.Delete( path2 );
+						Directory.Delete( oldSoftwareDirectory );
 					}
 				}
-				return text;
+				return tfcDirectory;
 			}
 		}
 
@@ -547,29 +544,29 @@ namespace Syvetix.DorteLio
 					{
 						return GeneralProperties._gscCorePath;
 					}
-					string path = Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "GSCPath.txt" );
-					if( File.Exists( path ) )
+					string pathFile = Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "GSCPath.txt" );
+					if( File.Exists( pathFile ) )
 					{
 						Logger.WriteToLog( "I have found a file that contains the GSC path within the special folders" );
-						string text = string.Empty;
-						using( FileStream fileStream = new FileStream( path, FileMode.Open ) )
+						string corePath = string.Empty;
+						using( FileStream fileStream = new FileStream( pathFile, FileMode.Open ) )
 						{
 							using( StreamReader streamReader = new StreamReader( fileStream ) )
 							{
 								// Only the first line of the file is used. An empty file yields
 								// null, which fails the Directory.Exists check and falls through.
-								text = streamReader.ReadLine();
-								Logger.WriteToLog( "The location of hte GSC is: " + text );
+								corePath = streamReader.ReadLine();
+								Logger.WriteToLog( "The location of hte GSC is: " + corePath );
 							}
 						}
-						if( Directory.Exists( text ) )
+						if( Directory.Exists( corePath ) )
 						{
-							Logger.WriteToLog( "Returning GSC directory: " + text );
-							GeneralProperties._gscCorePath = text;
+							Logger.WriteToLog( "Returning GSC directory: " + corePath );
+							GeneralProperties._gscCorePath = corePath;
 						}
 						else
 						{
-							Logger.WriteToLog( "For some reason, the directory we just found doesn't exist: " + text );
+							Logger.WriteToLog( "For some reason, the directory we just found doesn't exist: " + corePath );
 						}
 					}
 					if( string.IsNullOrEmpty( GeneralProperties._gscCorePath ) )
@@ -592,7 +589,7 @@ namespace Syvetix.DorteLio
 								// stripped and GSCPath.txt is written with the trimmed value.
 								GeneralProperties.GSCCorePath = GeneralProperties._gscCorePath.Substring( 0, GeneralProperties._gscCorePath.Length - 1 );
 							}
-							using( FileStream fileStream2 = new FileStream( path, FileMode.Create ) )
+							using( FileStream fileStream2 = new FileStream( pathFile, FileMode.Create ) )
 							{
 								using( StreamWriter streamWriter = new StreamWriter( fileStream2 ) )
 								{
@@ -666,12 +663,12 @@ namespace Syvetix.DorteLio
 			{
 				siblingAppendage = "\\" + siblingAppendage;
 			}
-			string text = Application.ExecutablePath;
-			Logger.WriteToLog( "FoundByLookingInSiblingDirectory() path to executing dir: " + text );
+			string path = Application.ExecutablePath;
+			Logger.WriteToLog( "FoundByLookingInSiblingDirectory() path to executing dir: " + path );
 			// The path is built the same way as in GetSiblingPath, from the executable's folder,
 			// so the two always agree on where to look.
-			text = Path.GetDirectoryName( text ) + siblingAppendage;
-			return File.Exists( text );
+			path = Path.GetDirectoryName( path ) + siblingAppendage;
+			return File.Exists( path );
 		}
 
 		public static string GSCTempPath
@@ -680,12 +677,12 @@ namespace Syvetix.DorteLio
 			{
 				// When GSCCorePath is null, Path.Combine throws, and this getter propagates the
 				// exception.
-				string text = Path.Combine( GeneralProperties.GSCCorePath, "GSData\\Temp" );
-				if( !Directory.Exists( text ) )
+				string directory = Path.Combine( GeneralProperties.GSCCorePath, "GSData\\Temp" );
+				if( !Directory.Exists( directory ) )
 				{
-					Directory.CreateDirectory( text );
+					Directory.CreateDirectory( directory );
 				}
-				return text;
+				return directory;
 			}
 		}
 
@@ -701,12 +698,12 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix" );
-				if( !Directory.Exists( text ) )
+				string directory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix" );
+				if( !Directory.Exists( directory ) )
 				{
-					Directory.CreateDirectory( text );
+					Directory.CreateDirectory( directory );
 				}
-				return text;
+				return directory;
 			}
 		}
 
@@ -714,12 +711,12 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ), "Syvetix" );
-				if( !Directory.Exists( text ) )
+				string directory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ), "Syvetix" );
+				if( !Directory.Exists( directory ) )
 				{
-					Directory.CreateDirectory( text );
+					Directory.CreateDirectory( directory );
 				}
-				return text;
+				return directory;
 			}
 		}
 
@@ -768,27 +765,27 @@ namespace Syvetix.DorteLio
 							xmlTextWriter.Formatting = Formatting.Indented;
 							xmlTextWriter.WriteStartDocument();
 							xmlTextWriter.WriteStartElement( "Settings" );
-							foreach( string text in settingAndValue.Keys )
+							foreach( string key in settingAndValue.Keys )
 							{
 								// Keys of the form "LastSeenCertificate~server~database" are
 								// stored as an element with servername and database attributes.
 								// GetApplicationSettings rebuilds the same key from them. A
 								// matching key that does not split into exactly three parts is
 								// dropped silently.
-								if( text.ToLower().Contains( "lastseencertificate" ) )
+								if( key.ToLower().Contains( "lastseencertificate" ) )
 								{
-									string[] array = text.Split( new char[]
+									string[] parts = key.Split( new char[]
 									{
 										'~'
 									} );
-									if( array.Length == 3 )
+									if( parts.Length == 3 )
 									{
-										string servername = array[ 1 ];
-										string catalog = array[ 2 ];
+										string servername = parts[ 1 ];
+										string catalog = parts[ 2 ];
 										xmlTextWriter.WriteStartElement( "LastSeenCertificate" );
 										xmlTextWriter.WriteAttributeString( "servername", servername );
 										xmlTextWriter.WriteAttributeString( "database", catalog );
-										xmlTextWriter.WriteValue( settingAndValue[ text ] );
+										xmlTextWriter.WriteValue( settingAndValue[ key ] );
 										xmlTextWriter.WriteEndElement();
 									}
 								}
@@ -797,7 +794,7 @@ namespace Syvetix.DorteLio
 									// The key is used as an element name as-is, so it must be a
 									// valid XML name or the writer throws, and that throw goes to
 									// the catch below.
-									xmlTextWriter.WriteElementString( text, settingAndValue[ text ] );
+									xmlTextWriter.WriteElementString( key, settingAndValue[ key ] );
 								}
 							}
 							xmlTextWriter.WriteEndElement();
@@ -850,12 +847,12 @@ namespace Syvetix.DorteLio
 							{
 								if( xmlTextReader.NodeType == XmlNodeType.Element )
 								{
-									string text = xmlTextReader.Name;
+									string name = xmlTextReader.Name;
 									if( xmlTextReader.Name.ToLower().Contains( "lastseencertificate" ) && xmlTextReader.HasAttributes )
 									{
-										string attribute = xmlTextReader.GetAttribute( "servername" );
-										string attribute2 = xmlTextReader.GetAttribute( "database" );
-										string key = "LastSeenCertificate~" + attribute + "~" + attribute2;
+										string servername = xmlTextReader.GetAttribute( "servername" );
+										string database = xmlTextReader.GetAttribute( "database" );
+										string key = "LastSeenCertificate~" + servername + "~" + database;
 										if( !dictionary.ContainsKey( key ) )
 										{
 											// This moves onto the element's text node. If the
@@ -879,7 +876,7 @@ namespace Syvetix.DorteLio
 											string value = xmlTextReader.Value;
 											if( !string.IsNullOrEmpty( value ) )
 											{
-												dictionary.Add( text, value );
+												dictionary.Add( name, value );
 											}
 										}
 									}
@@ -938,47 +935,47 @@ namespace Syvetix.DorteLio
 					return GeneralProperties._gscDataDirectory;
 				}
 				GeneralProperties._gscDataDirectory = null;
-				string path = Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "DataPath.txt" );
-				if( File.Exists( path ) )
+				string pathFile = Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "DataPath.txt" );
+				if( File.Exists( pathFile ) )
 				{
-					string text = string.Empty;
-					using( FileStream fileStream = new FileStream( path, FileMode.Open ) )
+					string dataDir = string.Empty;
+					using( FileStream fileStream = new FileStream( pathFile, FileMode.Open ) )
 					{
 						using( StreamReader streamReader = new StreamReader( fileStream ) )
 						{
-							text = streamReader.ReadLine( );
-							if( text == null )
+							dataDir = streamReader.ReadLine( );
+							if( dataDir == null )
 							{
 								Logger.WriteToLog( "ERROR:\nERROR:\nERROR:\nThe data dir read from the DataPath.txt in user app data was null. This needs to be set up in settings." );
 							}
 							else
 							{
-								Logger.WriteToLog( "The location of data dir is: " + text );
+								Logger.WriteToLog( "The location of data dir is: " + dataDir );
 							}
 						}
 					}
-					if( Directory.Exists( text ) )
+					if( Directory.Exists( dataDir ) )
 					{
-						Logger.WriteToLog( "Returning GSC directory: " + text );
-						GeneralProperties._gscDataDirectory = text;
+						Logger.WriteToLog( "Returning GSC directory: " + dataDir );
+						GeneralProperties._gscDataDirectory = dataDir;
 					}
 					else
 					{
-						if( text != null && text.Length >= 2 && text.Substring( 2 ).Contains( "\\" ) )
+						if( dataDir != null && dataDir.Length >= 2 && dataDir.Substring( 2 ).Contains( "\\" ) )
 						{
-							text = text.Substring( 0, 2 ) + text.Substring( 2 ).Replace( "\\\\", "\\" );
-							if( Directory.Exists( text ) )
+							dataDir = dataDir.Substring( 0, 2 ) + dataDir.Substring( 2 ).Replace( "\\\\", "\\" );
+							if( Directory.Exists( dataDir ) )
 							{
-								Logger.WriteToLog( "Returning GSC directory: " + text );
-								GeneralProperties._gscDataDirectory = text;
+								Logger.WriteToLog( "Returning GSC directory: " + dataDir );
+								GeneralProperties._gscDataDirectory = dataDir;
 							}
 						}
-						Logger.WriteToLog( "For some reason, the directory we just found doesn't exist: " + text );
+						Logger.WriteToLog( "For some reason, the directory we just found doesn't exist: " + dataDir );
 					}
 				}
 				else
 				{
-					Logger.WriteToLog( string.Format( "The user app data DataPath.txt at {0} doesn't exist...", path ) );
+					Logger.WriteToLog( string.Format( "The user app data DataPath.txt at {0} doesn't exist...", pathFile ) );
 				}
 				if( string.IsNullOrEmpty( GeneralProperties._gscDataDirectory ) && File.Exists( GeneralProperties.TFCUserSettingsXML ) )
 				{
@@ -1030,11 +1027,11 @@ namespace Syvetix.DorteLio
 				{
 					try
 					{
-						using( RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "SyvetixCenter", false ) )
+						using( RegistryKey centerKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "SyvetixCenter", false ) )
 						{
-							if( registryKey != null )
+							if( centerKey != null )
 							{
-								object value = registryKey.GetValue( "DataDir" );
+								object value = centerKey.GetValue( "DataDir" );
 								if( value != null && !string.IsNullOrEmpty( value.ToString() ) )
 								{
 									GeneralProperties._gscDataDirectory = value.ToString();
@@ -1050,17 +1047,17 @@ namespace Syvetix.DorteLio
 				{
 					try
 					{
-						using( RegistryKey registryKey2 = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Mag.NET", false ) )
+						using( RegistryKey magNetKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Mag.NET", false ) )
 						{
-							if( registryKey2 != null )
+							if( magNetKey != null )
 							{
-								object value2 = registryKey2.GetValue( "InstallPath" );
-								if( value2 != null )
+								object installPath = magNetKey.GetValue( "InstallPath" );
+								if( installPath != null )
 								{
 									// The value is concatenated with no check for a trailing
 									// backslash, so an InstallPath that ends in "\" produces a
 									// double separator.
-									GeneralProperties._gscDataDirectory = value2.ToString() + "\\Data";
+									GeneralProperties._gscDataDirectory = installPath.ToString() + "\\Data";
 								}
 							}
 						}
@@ -1149,12 +1146,12 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string text = Path.Combine( GeneralProperties.SyvetixSoftwareFolderLocation, "Syvetix Online" );
-				if( !Directory.Exists( text ) )
+				string directory = Path.Combine( GeneralProperties.SyvetixSoftwareFolderLocation, "Syvetix Online" );
+				if( !Directory.Exists( directory ) )
 				{
-					Directory.CreateDirectory( text );
+					Directory.CreateDirectory( directory );
 				}
-				return text;
+				return directory;
 			}
 		}
 
@@ -1198,8 +1195,6 @@ namespace Syvetix.DorteLio
 				using( XmlTextReader xmlTextReader = new XmlTextReader( settingsPath ) )
 				{
 					xmlTextReader.XmlResolver = null;
-					XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-					xmlWriterSettings.Indent = true;
 					while( xmlTextReader.Read() )
 					{
 						switch( xmlTextReader.NodeType )
@@ -1210,10 +1205,10 @@ namespace Syvetix.DorteLio
 								{
 									// ReadElementContentAsString moves the reader past the end
 									// tag, so the next Read continues after this element.
-									string text = xmlTextReader.ReadElementContentAsString();
-									if( text.Length > 0 )
+									string content = xmlTextReader.ReadElementContentAsString();
+									if( content.Length > 0 )
 									{
-										return text;
+										return content;
 									}
 								}
 								break;
@@ -1247,21 +1242,21 @@ namespace Syvetix.DorteLio
 		/// </summary>
 		public static string GetGSCSettingsXmlPath()
 		{
-			string text = Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "Settings.xml" );
-			if( File.Exists( text ) )
+			string settingsPath = Path.Combine( GeneralProperties.TFCUserApplicationDirectory, "Settings.xml" );
+			if( File.Exists( settingsPath ) )
 			{
-				return text;
+				return settingsPath;
 			}
 			try
 			{
-				File.Create( text ).Dispose();
+				File.Create( settingsPath ).Dispose();
 			}
 			catch( Exception ex )
 			{
 				Logger.WriteToLog( ex, "error trying to create settings.xml" );
 				return "settings.xml";
 			}
-			return text;
+			return settingsPath;
 		}
 
 		public static string OldFormsLitePath
@@ -1286,10 +1281,10 @@ namespace Syvetix.DorteLio
 			{
 				// A null OldFormsLitePath gives "\FormsLite.exe", which fails the Exists check, so
 				// the result is null.
-				string text = GeneralProperties.OldFormsLitePath + "\\FormsLite.exe";
-				if( File.Exists( text ) )
+				string path = GeneralProperties.OldFormsLitePath + "\\FormsLite.exe";
+				if( File.Exists( path ) )
 				{
-					return text;
+					return path;
 				}
 				return null;
 			}
@@ -1299,10 +1294,10 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string text = GeneralProperties.GSCCorePath + "\\FormsLite";
-				if( Directory.Exists( text ) )
+				string path = GeneralProperties.GSCCorePath + "\\FormsLite";
+				if( Directory.Exists( path ) )
 				{
-					return text;
+					return path;
 				}
 				return null;
 			}
@@ -1312,10 +1307,10 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string text = GeneralProperties.NewFormsLitePath + "\\FormsLite.exe";
-				if( File.Exists( text ) )
+				string path = GeneralProperties.NewFormsLitePath + "\\FormsLite.exe";
+				if( File.Exists( path ) )
 				{
-					return text;
+					return path;
 				}
 				return null;
 			}
@@ -1327,31 +1322,30 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					string text = null;
+					string path = null;
 					try
 					{
-						RegistryKey registryKey = Registry.LocalMachine;
-						registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Mag.NET" );
+						RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Mag.NET" );
 						if( registryKey != null )
 						{
-							text = (string)registryKey.GetValue( "InstallPath" );
+							path = (string)registryKey.GetValue( "InstallPath" );
 						}
 					}
 					catch( Exception )
 					{
-						text = null;
+						path = null;
 					}
-					if( text != null )
+					if( path != null )
 					{
 						// A trailing backslash is ensured here because MagNETPathAndFile appends
 						// "StandAlone.exe" with no separator.
-						text = ( ( text[ text.Length - 1 ] == '\\' ) ? text : ( text + "\\" ) );
+						path = ( ( path[ path.Length - 1 ] == '\\' ) ? path : ( path + "\\" ) );
 					}
 					else if( File.Exists( GeneralProperties.GSCCorePath + "\\MagNET\\Standalone.exe" ) )
 					{
-						text = GeneralProperties.GSCCorePath + "\\MagNET\\";
+						path = GeneralProperties.GSCCorePath + "\\MagNET\\";
 					}
-					return text;
+					return path;
 				}
 				catch( Exception ex )
 				{
@@ -1365,10 +1359,10 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				string text = GeneralProperties.MagNETPath + "StandAlone.exe";
-				if( File.Exists( text ) )
+				string path = GeneralProperties.MagNETPath + "StandAlone.exe";
+				if( File.Exists( path ) )
 				{
-					return text;
+					return path;
 				}
 				return null;
 			}
@@ -1380,8 +1374,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Professional PTO\\PTO Web" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Professional PTO\\PTO Web" );
 					if( registryKey != null )
 					{
 						return (string)registryKey.GetValue( "InstallPath" );
@@ -1400,8 +1393,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Professional PTO\\PTO Client" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Professional PTO\\PTO Client" );
 					if( registryKey != null )
 					{
 						return (string)registryKey.GetValue( "InstallPath" );
@@ -1432,8 +1424,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Garnishments" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Garnishments" );
 					if( registryKey != null )
 					{
 						return (string)registryKey.GetValue( "InstallPath" );
@@ -1464,8 +1455,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "LocalTaxManager" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "LocalTaxManager" );
 					if( registryKey != null )
 					{
 						return (string)registryKey.GetValue( "InstallPath" );
@@ -1497,14 +1487,14 @@ namespace Syvetix.DorteLio
 		/// </summary>
 		public static string RecordPayrollInspectorPathInformation()
 		{
-			string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Payroll Inspector\\PIPath.txt" );
-			if( !Directory.Exists( Path.GetDirectoryName( text ) ) )
+			string pathFile = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Payroll Inspector\\PIPath.txt" );
+			if( !Directory.Exists( Path.GetDirectoryName( pathFile ) ) )
 			{
-				Directory.CreateDirectory( Path.GetDirectoryName( text ) );
+				Directory.CreateDirectory( Path.GetDirectoryName( pathFile ) );
 			}
 			// The file is overwritten, so the last Payroll Inspector instance to start decides
 			// which paths are recorded.
-			using( StreamWriter streamWriter = new StreamWriter( text ) )
+			using( StreamWriter streamWriter = new StreamWriter( pathFile ) )
 			{
 				streamWriter.WriteLine( Application.StartupPath );
 				streamWriter.WriteLine( Application.ExecutablePath );
@@ -1518,12 +1508,12 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ), "Syvetix\\Payroll Inspector" );
-					if( !Directory.Exists( text ) )
+					string directory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.CommonApplicationData ), "Syvetix\\Payroll Inspector" );
+					if( !Directory.Exists( directory ) )
 					{
-						Directory.CreateDirectory( text );
+						Directory.CreateDirectory( directory );
 					}
-					return text;
+					return directory;
 				}
 				catch
 				{
@@ -1538,12 +1528,12 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.LocalApplicationData ), "Syvetix\\Payroll Inspector" );
-					if( !Directory.Exists( text ) )
+					string directory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.LocalApplicationData ), "Syvetix\\Payroll Inspector" );
+					if( !Directory.Exists( directory ) )
 					{
-						Directory.CreateDirectory( text );
+						Directory.CreateDirectory( directory );
 					}
-					return text;
+					return directory;
 				}
 				catch
 				{
@@ -1558,12 +1548,12 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Payroll Inspector" );
-					if( !Directory.Exists( text ) )
+					string directory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\Payroll Inspector" );
+					if( !Directory.Exists( directory ) )
 					{
-						Directory.CreateDirectory( text );
+						Directory.CreateDirectory( directory );
 					}
-					return text;
+					return directory;
 				}
 				catch
 				{
@@ -1578,12 +1568,12 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\SDI" );
-					if( !Directory.Exists( text ) )
+					string directory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\SDI" );
+					if( !Directory.Exists( directory ) )
 					{
-						Directory.CreateDirectory( text );
+						Directory.CreateDirectory( directory );
 					}
-					return text;
+					return directory;
 				}
 				catch
 				{
@@ -1648,12 +1638,12 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					string text = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\TFCDashboard" );
-					if( !Directory.Exists( text ) )
+					string directory = Path.Combine( Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ), "Syvetix\\TFCDashboard" );
+					if( !Directory.Exists( directory ) )
 					{
-						Directory.CreateDirectory( text );
+						Directory.CreateDirectory( directory );
 					}
-					return text;
+					return directory;
 				}
 				catch
 				{
@@ -1668,8 +1658,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "SolomonHistoryExtension" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "SolomonHistoryExtension" );
 					if( registryKey != null )
 					{
 						return (string)registryKey.GetValue( "InstallPath" );
@@ -1716,8 +1705,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "LaborCenter" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "LaborCenter" );
 					if( registryKey != null )
 					{
 						return (string)registryKey.GetValue( "WorkingDirectory" );
@@ -1737,8 +1725,7 @@ namespace Syvetix.DorteLio
 			{
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "LaborCenter" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "LaborCenter" );
 					if( registryKey != null )
 					{
 						return (string)registryKey.GetValue( "InstallPath" );
@@ -1773,11 +1760,10 @@ namespace Syvetix.DorteLio
 		{
 			get
 			{
-				ArrayList arrayList = new ArrayList();
+				ArrayList packages = new ArrayList();
 				try
 				{
-					RegistryKey registryKey = Registry.LocalMachine;
-					registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Professional PTO\\PTO Client" );
+					RegistryKey registryKey = GeneralProperties.SyvetixRegistryKey.OpenSubKey( "Professional PTO\\PTO Client" );
 					if( registryKey == null )
 					{
 						Logger.WriteToLog( "Updater could not find any accounting packages installed; package updates will not be downloaded." );
@@ -1790,8 +1776,8 @@ namespace Syvetix.DorteLio
 							string name = subKeyNames[ i ];
 							try
 							{
-								RegistryKey registryKey2 = registryKey.OpenSubKey( name );
-								arrayList.Add( new InstallPackage( (string)registryKey2.GetValue( "Name" ), (string)registryKey2.GetValue( "Directory" ), (string)registryKey2.GetValue( "Version" ), (string)registryKey2.GetValue( "DB" ) ) );
+								RegistryKey packageKey = registryKey.OpenSubKey( name );
+								packages.Add( new InstallPackage( (string)packageKey.GetValue( "Name" ), (string)packageKey.GetValue( "Directory" ), (string)packageKey.GetValue( "Version" ), (string)packageKey.GetValue( "DB" ) ) );
 							}
 							catch
 							{
@@ -1802,7 +1788,7 @@ namespace Syvetix.DorteLio
 				catch
 				{
 				}
-				return (InstallPackage[])arrayList.ToArray( typeof( InstallPackage ) );
+				return (InstallPackage[])packages.ToArray( typeof( InstallPackage ) );
 			}
 		}
 
@@ -2139,10 +2125,10 @@ namespace Syvetix.DorteLio
 					// A plaintext ProxPass entry is converted on read. It is stored as ProxPassEnc
 					// through Crypto.CryptIt and the plaintext key is removed, which rewrites
 					// Proxy.xml twice.
-					string settingAsString = GeneralProperties.ProxySettings.GetSettingAsString( "ProxPass" );
-					if( !string.IsNullOrEmpty( settingAsString ) )
+					string plainPassword = GeneralProperties.ProxySettings.GetSettingAsString( "ProxPass" );
+					if( !string.IsNullOrEmpty( plainPassword ) )
 					{
-						GeneralProperties.ProxySettings.SetProxySetting( "ProxPassEnc", Crypto.CryptIt( settingAsString ) );
+						GeneralProperties.ProxySettings.SetProxySetting( "ProxPassEnc", Crypto.CryptIt( plainPassword ) );
 						GeneralProperties.ProxySettings.RemoveProxySetting( "ProxPass" );
 					}
 

@@ -31,11 +31,11 @@ namespace Syvetix.CollectionsEx
 		/// When true, keys are upper-cased on entry, so lookups ignore case; false compares keys
 		/// exactly.
 		/// </summary>
-		bool casesenstive;
+		bool ignorecase;
 
 		public SerHash()
 		{
-			casesenstive = true;
+			ignorecase = true;
 			keys = new ArrayList();
 			values = new ArrayList();
 		}
@@ -45,15 +45,15 @@ namespace Syvetix.CollectionsEx
 			return this[name];
 		}
 
-		public SerHash(bool casesensitive) : this()
+		public SerHash(bool ignorecase) : this()
 		{
-			this.casesenstive = casesensitive;
+			this.ignorecase = ignorecase;
 		}
 
 		public void Add(string key, object val)
 		{
 			string origkey = key;
-			if (this.casesenstive)
+			if (this.ignorecase)
 			{
 				// Uses the current culture, so which keys count as equal can vary with locale.
 				key = key.ToUpper();
@@ -70,7 +70,7 @@ namespace Syvetix.CollectionsEx
 		public void Remove(string key)
 		{
 			string origkey = key;
-			if (this.casesenstive)
+			if (this.ignorecase)
 			{
 				key = key.ToUpper();
 			}
@@ -95,7 +95,7 @@ namespace Syvetix.CollectionsEx
 		{
 			get
 			{
-				if (this.casesenstive)
+				if (this.ignorecase)
 				{
 					key = key.ToUpper();
 				}
@@ -106,7 +106,7 @@ namespace Syvetix.CollectionsEx
 			}
 			set
 			{
-				if (this.casesenstive)
+				if (this.ignorecase)
 				{
 					key = key.ToUpper();
 				}

@@ -180,7 +180,7 @@ li { margin-left: -25px; }
 			}
 
 			bool usetab = false;
-			string lastEvtCode = null;
+			string lastCompany = null;
 			foreach (string key in alist)
 			{
 				ArrayList vals = ((ArrayList )ht[key]);
@@ -188,7 +188,7 @@ li { margin-left: -25px; }
 				{
 					// An employee or vendor block is indented only once a company heading has been
 					// seen in this section. A company key turns the indent off again.
-					if (lastEvtCode != null && (key.ToUpper().IndexOf("EMPLOYEE") != -1 || key.ToUpper().IndexOf("VENDOR") != -1))
+					if (lastCompany != null && (key.ToUpper().IndexOf("EMPLOYEE") != -1 || key.ToUpper().IndexOf("VENDOR") != -1))
 					{
 						usetab = true;
 					}
@@ -196,7 +196,7 @@ li { margin-left: -25px; }
 					{
 						if (key.ToUpper().IndexOf("COMPANY") != -1)
 						{
-							lastEvtCode = key;
+							lastCompany = key;
 							usetab = false;
 						}
 					}

@@ -38,14 +38,14 @@ namespace Syvetix.DorteLio.IO
 
             foreach (DataRow datarow in sheets.Rows)
             {
-                string strTemp = (string)datarow["TABLE_NAME"];
+                string tableName = (string)datarow["TABLE_NAME"];
                 // A sheet whose name ends in "forms$'" (any case) moves to the front so it is read
                 // first. Other names ending in "$" or "$'" are worksheets, and anything else is
                 // skipped.
-                if (strTemp.ToLower().EndsWith("forms$'"))
-                    this.worksheetNames.Insert(0, strTemp);
-                else if (strTemp.EndsWith("$") || strTemp.EndsWith("$'"))
-                    this.worksheetNames.Add(strTemp);
+                if (tableName.ToLower().EndsWith("forms$'"))
+                    this.worksheetNames.Insert(0, tableName);
+                else if (tableName.EndsWith("$") || tableName.EndsWith("$'"))
+                    this.worksheetNames.Add(tableName);
             }
             // The connection is closed before any error leaves, since the caller gets no reader to
             // close.

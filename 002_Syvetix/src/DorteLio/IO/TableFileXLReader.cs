@@ -40,30 +40,29 @@ namespace Syvetix.DorteLio.IO {
 			workSheet = (Microsoft.Office.Interop.Excel.Worksheet)workBook.ActiveSheet;
 
 			//find top left
-			int lastcheck = 1;
+			int headerrow = 1;
 			// Only rows 1 to 9 are probed, and only columns 1 and 3, so a table starting further
 			// down or in column 2 alone is not found.
-			for (; lastcheck < 10; lastcheck++) {
-				object comp = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[1, 1]).Value2;
-				object aval = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[lastcheck, 1]).Value2;
-				object bval = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[lastcheck, 3]).Value2;
-				string as1 = null;
-				string bs1 = null;
+			for (; headerrow < 10; headerrow++) {
+				object aval = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[headerrow, 1]).Value2;
+				object cval = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[headerrow, 3]).Value2;
+				string atext = null;
+				string ctext = null;
 				if (aval != null)
-					as1 = aval.ToString();
-				if (bval != null)
-					bs1 = bval.ToString();
-				if ((as1 != null && as1.Length > 0) || (bs1 != null && bs1 != string.Empty))
+					atext = aval.ToString();
+				if (cval != null)
+					ctext = cval.ToString();
+				if ((atext != null && atext.Length > 0) || (ctext != null && ctext != string.Empty))
 					break;
 			}
 			// The loop ends at 10 only when none of rows 1 to 9 had a value in column 1 or 3.
-			if (lastcheck == 10) {
+			if (headerrow == 10) {
 				// Closes Excel before throwing, since the caller gets no reader to close.
 				Close();
 				throw new UserFriendlyException(GeneralProperties.GlobalThemeInfo.CompanyName + " was unable to find the top row of information in your Excel worksheet.  Please make sure that all information is entered on the first worksheet of your excel file and is on the far left.");
 			}
 			// Data starts on the row right after the header row.
-			xlRowStart = lastcheck + 1;
+			xlRowStart = headerrow + 1;
 
 			headers = new System.Collections.ArrayList();
 			xlColStart = -1;
@@ -72,7 +71,7 @@ namespace Syvetix.DorteLio.IO {
 			// blanks after it (not necessarily in a row) end the scan. The blanks before the third
 			// are kept as headers, so each header stays on its own column.
 			for (int i = 1; i <= 99; i++) {
-				object val = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[lastcheck, i]).Value2;
+				object val = ((Microsoft.Office.Interop.Excel.Range)workSheet.Cells[headerrow, i]).Value2;
 				string s = null;
 				if (val != null)
 					s = val.ToString();

@@ -59,36 +59,34 @@ namespace Syvetix.DorteLio.IO {
 
         void InitWorksheetForReading() {
             //find top left
-            int lastcheck = 1;
+            int headerrow = 1;
             // Only rows 1 to 9 are probed, and only columns 1 and 3 count as the start of the
             // table.
-            for (; lastcheck < 10; lastcheck++) {
-                object comp = ((Range)workSheet.Cells[1, 1]).Value2;
-
-                object aval = ((Range)workSheet.Cells[lastcheck, 1]).Value2;
-                object bval = ((Range)workSheet.Cells[lastcheck, 3]).Value2;
-                string as1 = null;
-                string bs1 = null;
+            for (; headerrow < 10; headerrow++) {
+                object aval = ((Range)workSheet.Cells[headerrow, 1]).Value2;
+                object cval = ((Range)workSheet.Cells[headerrow, 3]).Value2;
+                string atext = null;
+                string ctext = null;
                 if (aval != null)
-                    as1 = aval.ToString();
-                if (bval != null)
-                    bs1 = bval.ToString();
-                if ((as1 != null && as1.Length > 0) || (bs1 != null && bs1 != string.Empty))
+                    atext = aval.ToString();
+                if (cval != null)
+                    ctext = cval.ToString();
+                if ((atext != null && atext.Length > 0) || (ctext != null && ctext != string.Empty))
                     break;
             }
-            if (lastcheck == 10) {
+            if (headerrow == 10) {
                 // Closes Excel before throwing, since the caller gets no reader to close.
                 Close();
                 throw new UserFriendlyException(GeneralProperties.GlobalThemeInfo.CompanyName + " was unable to find the top row of information in your Excel worksheet.  Please make sure that all information is entered on the first worksheet of your excel file and is on the far left.");
             }
-            xlRowStart = lastcheck + 1;
+            xlRowStart = headerrow + 1;
             headers = new List<string>();
             xlColStart = -1;
             int blankcount = 0;
             // After the first header, blank cells are still added to headers as null or empty, so
-            // columns stay aligned; the third blank ends the scan, having been added too.
+            // columns stay aligned; the third blank ends the scan and is not added.
             for (int i = 1; i <= 99; i++) {
-                object val = ((Range)workSheet.Cells[lastcheck, i]).Value2;
+                object val = ((Range)workSheet.Cells[headerrow, i]).Value2;
                 string s = null;
                 if (val != null)
                     s = val.ToString();

@@ -109,13 +109,13 @@ namespace Syvetix.DorteLio
             flp_partitions.Width = 0;
             foreach (string partitionRecId in partitions.Keys)
             {
-                RadioButton t = new RadioButton();
-                t.Text = partitions[partitionRecId] + " (" + partitionRecId + ")";
-                t.Height += 5;
-                t.Width += 25;
-                flp_partitions.Controls.Add(t);
+                RadioButton partitionButton = new RadioButton();
+                partitionButton.Text = partitions[partitionRecId] + " (" + partitionRecId + ")";
+                partitionButton.Height += 5;
+                partitionButton.Width += 25;
+                flp_partitions.Controls.Add(partitionButton);
                 // Click is raised for the keyboard as well as the mouse.
-                t.Click += new EventHandler(rb_MouseClick);
+                partitionButton.Click += new EventHandler(rb_Click);
             }
 
             //Load any previous selection that has been saved and select previous parition and company.  
@@ -201,18 +201,16 @@ namespace Syvetix.DorteLio
             // Keeps the panel as tall as its group box whenever it gains a button. It is not run on
             // Resize: the panel is docked, so each size set here is docked back and would resize
             // it again without end.
-            MethodInvoker resizeGroupBox = delegate()
+            MethodInvoker fitPanelToGroupBox = delegate()
             {
                 int controlCount = flp_partitions.Controls.Count;
                 if (controlCount > 0)
                 {
-                    int lastControlBottom = flp_partitions.Controls[controlCount - 1].Bounds.Bottom;
-
                     flp_partitions.Size = new Size(flp_partitions.Width, flp_partitions.Parent.Height);
                 }
             };
 
-            flp_partitions.ControlAdded += (s, e) => { resizeGroupBox(); };
+            flp_partitions.ControlAdded += (s, e) => { fitPanelToGroupBox(); };
             gb_partitions.Controls.Add(flp_partitions);
 
             partitionsToCompanyHash = new Dictionary<string, List<CompanyInfo>>();
@@ -284,7 +282,7 @@ namespace Syvetix.DorteLio
         }
 
 
-        private void rb_MouseClick(object sender, EventArgs e)
+        private void rb_Click(object sender, EventArgs e)
         {
             // The button text is "Name (RecID)". For "Sales (42)", taking what follows the last '('
             // gives "42)" and cutting at the last ')' gives "42", the key into
@@ -310,7 +308,6 @@ namespace Syvetix.DorteLio
 
         private void cb_companies_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string recID = (cb_companies.Items[cb_companies.SelectedIndex] as CompanyInfo).RecID;
             SelectedCompanyID = (cb_companies.Items[cb_companies.SelectedIndex] as CompanyInfo).CompanyID;
             lbl_error.Visible = false;
         }
@@ -359,11 +356,11 @@ namespace Syvetix.DorteLio
             this.cb_companies = new ComboBox();
             this.btn_Ok = new Button();
             this.lbl_error = new Label();
-            this.pictureBox1 = new PictureBox();
+            this.pbox_logo = new PictureBox();
             this.lbl_loading = new Label();
             this.pbox_loading = new PictureBox();
             this.gb_companies.SuspendLayout();
-            ((ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((ISupportInitialize)(this.pbox_logo)).BeginInit();
             ((ISupportInitialize)(this.pbox_loading)).BeginInit();
             this.SuspendLayout();
             // 
@@ -421,14 +418,14 @@ namespace Syvetix.DorteLio
             this.lbl_error.Text = "Please select a valid company.  ";
             this.lbl_error.Visible = false;
             // 
-            // pictureBox1
+            // pbox_logo
             // 
-            this.pictureBox1.Image = Syvetix.DorteLio.Properties.Resources.gslogolong_1;
-            this.pictureBox1.Location = new System.Drawing.Point(70, 12);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(272, 59);
-            this.pictureBox1.TabIndex = 5;
-            this.pictureBox1.TabStop = false;
+            this.pbox_logo.Image = Syvetix.DorteLio.Properties.Resources.gslogolong_1;
+            this.pbox_logo.Location = new System.Drawing.Point(70, 12);
+            this.pbox_logo.Name = "pbox_logo";
+            this.pbox_logo.Size = new System.Drawing.Size(272, 59);
+            this.pbox_logo.TabIndex = 5;
+            this.pbox_logo.TabStop = false;
             // 
             // lbl_loading
             // 
@@ -458,7 +455,7 @@ namespace Syvetix.DorteLio
             this.ClientSize = new System.Drawing.Size(410, 422);
             this.Controls.Add(this.lbl_loading);
             this.Controls.Add(this.pbox_loading);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pbox_logo);
             this.Controls.Add(this.lbl_error);
             this.Controls.Add(this.btn_Ok);
             this.Controls.Add(this.gb_companies);
@@ -469,7 +466,7 @@ namespace Syvetix.DorteLio
             this.Text = "Dynamics AX Company Selector";
             this.Load += new EventHandler(AXCompanySelector_Load);
             this.gb_companies.ResumeLayout(false);
-            ((ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((ISupportInitialize)(this.pbox_logo)).EndInit();
             ((ISupportInitialize)(this.pbox_loading)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -484,7 +481,7 @@ namespace Syvetix.DorteLio
         private ComboBox cb_companies;
         private Button btn_Ok;
         private Label lbl_error;
-        private PictureBox pictureBox1;
+        private PictureBox pbox_logo;
         private Label lbl_loading;
         private PictureBox pbox_loading;
     }

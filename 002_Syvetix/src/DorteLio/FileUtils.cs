@@ -49,7 +49,7 @@ namespace Syvetix.DorteLio
 			int cchBuffer=250;
 			// A 250-byte ANSI buffer first; for a longer short path the API reports the size it
 			// needs instead, and is asked again with a buffer of that size.
-			byte[] sbuffer = new byte[250];
+			byte[] sbuffer = new byte[cchBuffer];
 			int sz = GetShortPathName(longfilename, sbuffer, cchBuffer);
 			if(sz > cchBuffer)
 			{
@@ -91,7 +91,7 @@ namespace Syvetix.DorteLio
             }
             catch (Exception exc)
             {
-                Logger.WriteToLog(exc, "Error while getting a filename withe lipse from " + longfilename);
+                Logger.WriteToLog(exc, "Error while getting a filename with ellipse from " + longfilename);
                 return longfilename;
             }
         }

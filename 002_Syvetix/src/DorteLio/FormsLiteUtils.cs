@@ -18,7 +18,7 @@ namespace Syvetix.DorteLio
 
 			sfri = GetSFRIFromBytes05(src, offset);
 
-			return new MemoryStream(src, 0, src.Length - srcsize - 32);
+			return new MemoryStream(src, 0, offset);
 		}
 
 		public static MemoryStream GetMemoryStreamToFile(string path)

@@ -149,8 +149,7 @@ namespace Syvetix.DorteLio
 			try
 			{
 				DateTime time;
-				bool b=DateTime.TryParse(sDate,out time);
-				if(b)
+				if(DateTime.TryParse(sDate,out time))
 				{
 					result = time;
 					return(true);
@@ -180,7 +179,7 @@ namespace Syvetix.DorteLio
 			// so the result is Length+1 and is reset to 1 below.
 			int locationDecimalPoint = test.Length - test.IndexOf(".");
 			if(locationDecimalPoint > test.Length ) locationDecimalPoint = 1;
-			decimal additional = 1 / (decimal) Math.Pow(10d, (double)(locationDecimalPoint+decimals+1));
+			decimal additional = 1 / (decimal) Math.Pow(10d, locationDecimalPoint+decimals+1);
 			if(val < 0) additional*=-1;
 			val = val + additional;
 			return Math.Round(val, decimals);
@@ -193,7 +192,7 @@ namespace Syvetix.DorteLio
 			string test = val.ToString();
 			int locationDecimalPoint = test.Length - test.IndexOf(".");
 			if(locationDecimalPoint > test.Length ) locationDecimalPoint = 1;
-			double additional = 1 / Math.Pow(10d, (double)(locationDecimalPoint+decimals+1));
+			double additional = 1 / Math.Pow(10d, locationDecimalPoint+decimals+1);
 			if(val < 0) additional*=-1;
 			val = val + additional;
 			return Math.Round(val, decimals);

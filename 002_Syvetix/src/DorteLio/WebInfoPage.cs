@@ -58,8 +58,8 @@ namespace Syvetix.DorteLio
 		{
 			this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 			this.Text = title;
-			object oUrl = (object)url;
-			object o = (object) string.Empty;
+			object oUrl = url;
+			object o = string.Empty;
 			// Only the URL matters here; flags, target frame, post data and headers all get the
 			// same empty string.
 			axBrowser.Navigate2(ref oUrl, ref o, ref o, ref o, ref o);
@@ -70,8 +70,8 @@ namespace Syvetix.DorteLio
 		{
 			this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 			this.Text = title;
-			object oUrl = (object)url;
-			object o = (object) string.Empty;
+			object oUrl = url;
+			object o = string.Empty;
             // Reset before navigating so a DocumentComplete left over from an earlier page cannot
             // end the wait below.
             loaded = false;
@@ -223,8 +223,8 @@ namespace Syvetix.DorteLio
                     {
                         // Both CRLF and lone LF become <br>; CRLF is replaced first so each break
                         // yields one tag rather than two.
-                        string newUrl = url.Replace("\r\n", "<br>").Replace("\n", "<br>");
-                        sw.WriteLine(newUrl);
+                        string html = url.Replace("\r\n", "<br>").Replace("\n", "<br>");
+                        sw.WriteLine(html);
                         url = ((System.IO.FileStream)sw.BaseStream).Name;
                     }
                 }

@@ -8,11 +8,10 @@ namespace Syvetix.DorteLio
 	{
 		public static MemoryStream DecryptGSF(string gsffile, out ServiceFormRegistrationInfo sfri)
 		{
-			// srcsize counts the registration trailer that follows the form data; the trailer
-			// itself is 32 bytes.
+			// srcsize counts the bytes that follow the 32-byte registration block.
 			int srcsize;
 			byte[] src = Crypto.DecompressToBytes(gsffile, out srcsize);
-			// Layout is [form data][srcsize bytes][32-byte registration block]. Example: length
+			// Layout is [form data][32-byte registration block][srcsize bytes]. Example: length
 			// 1000 with srcsize 100 puts the block at 868 and the form in bytes 0 to 867.
 			int offset = src.Length - srcsize - 32;
 
